@@ -1,0 +1,257 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Velmeza
+{
+    public partial class FormWasu : Form
+    {
+        // Event handler: Form Load event.
+        private void FormWasu_Load(Object sender, System.EventArgs e)
+        {
+            string FolderName;
+            System.Drawing.Point Point;
+            System.Drawing.Rectangle ScreenSize;
+            // フォームが表示される位置を取得
+            ScreenSize = Screen.PrimaryScreen.Bounds;
+
+            Point = new System.Drawing.Point((int)System.Math.Round((ScreenSize.Width-this.Width)/2.0), (int)System.Math.Round((ScreenSize.Height-this.Height)/2.0));
+            this.Location = Point;
+
+            bitmap = new Bitmap(pDrawWindow.Size.Width, pDrawWindow.Size.Height);
+            graphics = Graphics.FromImage(bitmap);
+            graphics.FillRectangle(new System.Drawing.SolidBrush(Color.White), 0, 0, this.Size.Width, this.Size.Height);
+
+            currentColorPanel = pBlack;
+
+            FolderName = System.IO.Path.GetDirectoryName(
+                System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
+            FullFileName = System.IO.Path.Combine(FolderName, "Wasu1.csv");
+
+            WasuYomikomi();
+            
+        }
+
+        private void FormWasu_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Up:
+                    TCWasu.SelectedIndex = TCWasu.SelectedIndex - 1;
+                    break;
+                case Keys.Right:
+                case Keys.Down:
+                    TCWasu.SelectedIndex = TCWasu.SelectedIndex + 1;
+                    break;
+                case Keys.Return:
+                    break;
+            }
+        }
+
+        private void swWriteLineTBD(string tbd, StreamWriter sw)
+        {
+            tbd = tbd.Replace("\r", "_");
+            tbd = tbd.Replace("\n", "");
+            sw.WriteLine("," + tbd);
+        }
+        private void swWriteLineCBD(string ld, ComboBox cbd, StreamWriter sw)
+        {
+            int i;
+            for (i = 0; i <= cbd.Items.Count - 1; i++)
+            {
+                ld = ld + "," + cbd.Items[i];
+            }
+            sw.WriteLine(ld);
+        }
+
+        private void WasuHozon()
+        {
+            string s0;
+            StreamWriter sw;
+            Exception exception;
+            MsgBoxResult response;
+
+            try
+            {
+                sw = new StreamWriter(FullFileName, false, Encoding.Unicode);
+                s0 = "";
+                //LN       global.asa;global2.asa'YYYY'21th_使用帳票(***.asp);***
+                sw.WriteLine(LN.Text);
+
+                sw.WriteLine(CBN11.Checked + "," + TBN11.Text + "," + CBN12.Checked + "," + TBN12.Text + "," + CBN13.Checked + "," + TBN13.Text);
+                sw.WriteLine(CBN14.Checked + "," + TBN14.Text + "," + CBN15.Checked + "," + TBN15.Text + "," + CBN16.Checked + "," + TBN16.Text);
+                sw.WriteLine(CBN17.Checked + "," + TBN17.Text + "," + CBN18.Checked + "," + TBN18.Text + "," + CBN19.Checked + "," + TBN19.Text);
+                sw.WriteLine(CBN20.Checked + "," + TBN20.Text + "," + CBN21.Checked + "," + TBN21.Text + "," + CBN22.Checked + "," + TBN22.Text);
+                sw.WriteLine(CBN23.Checked + "," + TBN23.Text + "," + CBN24.Checked + "," + TBN24.Text + "," + CBN25.Checked + "," + TBN25.Text);
+                sw.WriteLine(CBN26.Checked + "," + TBN26.Text + "," + CBN27.Checked + "," + TBN27.Text);
+                sw.WriteLine(CBN28.Checked + "," + TBN28.Text);
+
+                //LD1	N1:否認(否認理由)
+                swWriteLineCBD(LD1.Text, CBD1_11, sw);
+                //CBD1_11	Pass;Fail：Unknown Error（！仮納品なのに納品日入ってない）；FSC検品報告書設定外（！！仮納品なのに試験情報入ってない）；工場検品報告書設定外（！仮納品なのに外観情報入ってない）；出荷日+検品日と外観EXCEL数量不一致；出荷日+検品日とリールID数量不一致；出荷日+検品日とQR数量不一致；出荷日+検品日と構成数量不一致；外観EXCEL数量と合計数量不一致
+                // --> CBD1_11.SelectedItem
+                //TBD1_11	備考
+                sw.WriteLine(CBD1_11.SelectedItem + "," + TBD1_11.Text);
+                sw.WriteLine(CBD1_12.SelectedItem + "," + TBD1_12.Text);
+                sw.WriteLine(CBD1_13.SelectedItem + "," + TBD1_13.Text);
+                sw.WriteLine(CBD1_14.SelectedItem + "," + TBD1_14.Text);
+                sw.WriteLine(CBD1_15.SelectedItem + "," + TBD1_15.Text);
+                sw.WriteLine(CBD1_16.SelectedItem + "," + TBD1_16.Text);
+                sw.WriteLine(CBD1_17.SelectedItem + "," + TBD1_17.Text);
+                //TBD1_21	納品書内訳
+                swWriteLineTBD(TBD1_21.Text, sw);
+
+                swWriteLineCBD(LD2.Text, CBD2_11, sw);
+                sw.WriteLine(CBD2_11.SelectedItem + "," + TBD2_11.Text);
+                sw.WriteLine(CBD2_12.SelectedItem + "," + TBD2_12.Text);
+                sw.WriteLine(CBD2_13.SelectedItem + "," + TBD2_13.Text);
+                sw.WriteLine(CBD2_14.SelectedItem + "," + TBD2_14.Text);
+                sw.WriteLine(CBD2_15.SelectedItem + "," + TBD2_15.Text);
+                sw.WriteLine(CBD2_16.SelectedItem + "," + TBD2_16.Text);
+                sw.WriteLine(CBD2_17.SelectedItem + "," + TBD2_17.Text);
+                swWriteLineTBD(TBD2_21.Text, sw);
+
+                swWriteLineCBD(LD3.Text, CBD3_11, sw);
+                sw.WriteLine(CBD3_11.SelectedItem + "," + TBD3_11.Text);
+                sw.WriteLine(CBD3_12.SelectedItem + "," + TBD3_12.Text);
+                sw.WriteLine(CBD3_13.SelectedItem + "," + TBD3_13.Text);
+                sw.WriteLine(CBD3_14.SelectedItem + "," + TBD3_14.Text);
+                sw.WriteLine(CBD3_15.SelectedItem + "," + TBD3_15.Text);
+                sw.WriteLine(CBD3_16.SelectedItem + "," + TBD3_16.Text);
+                sw.WriteLine(CBD3_17.SelectedItem + "," + TBD3_17.Text);
+                swWriteLineTBD(TBD3_21.Text, sw);
+
+                swWriteLineCBD(LD4.Text, CBD4_11, sw);
+                sw.WriteLine(CBD4_11.SelectedItem + "," + TBD4_11.Text);
+                sw.WriteLine(CBD4_12.SelectedItem + "," + TBD4_12.Text);
+                sw.WriteLine(CBD4_13.SelectedItem + "," + TBD4_13.Text);
+                sw.WriteLine(CBD4_14.SelectedItem + "," + TBD4_14.Text);
+                sw.WriteLine(CBD4_15.SelectedItem + "," + TBD4_15.Text);
+                sw.WriteLine(CBD4_16.SelectedItem + "," + TBD4_16.Text);
+                sw.WriteLine(CBD4_17.SelectedItem + "," + TBD4_17.Text);
+                swWriteLineTBD(TBD4_21.Text, sw);
+
+                swWriteLineCBD(LD5.Text, CBD5_11, sw);
+                sw.WriteLine(CBD5_11.SelectedItem + "," + TBD5_11.Text);
+                sw.WriteLine(CBD5_12.SelectedItem + "," + TBD5_12.Text);
+                sw.WriteLine(CBD5_13.SelectedItem + "," + TBD5_13.Text);
+                sw.WriteLine(CBD5_14.SelectedItem + "," + TBD5_14.Text);
+                sw.WriteLine(CBD5_15.SelectedItem + "," + TBD5_15.Text);
+                sw.WriteLine(CBD5_16.SelectedItem + "," + TBD5_16.Text);
+                sw.WriteLine(CBD5_17.SelectedItem + "," + TBD5_17.Text);
+                swWriteLineTBD(TBD5_21.Text, sw);
+
+                swWriteLineCBD(LD6.Text, CBD6_11, sw);
+                sw.WriteLine(CBD6_11.SelectedItem + "," + TBD6_11.Text);
+                sw.WriteLine(CBD6_12.SelectedItem + "," + TBD6_12.Text);
+                sw.WriteLine(CBD6_13.SelectedItem + "," + TBD6_13.Text);
+                sw.WriteLine(CBD6_14.SelectedItem + "," + TBD6_14.Text);
+                sw.WriteLine(CBD6_15.SelectedItem + "," + TBD6_15.Text);
+                sw.WriteLine(CBD6_16.SelectedItem + "," + TBD6_16.Text);
+                sw.WriteLine(CBD6_17.SelectedItem + "," + TBD6_17.Text);
+                swWriteLineTBD(TBD6_21.Text, sw);
+
+                swWriteLineCBD(LD7.Text, CBD7_11, sw);
+                sw.WriteLine(CBD7_11.SelectedItem + "," + TBD7_11.Text);
+                sw.WriteLine(CBD7_12.SelectedItem + "," + TBD7_12.Text);
+                sw.WriteLine(CBD7_13.SelectedItem + "," + TBD7_13.Text);
+                sw.WriteLine(CBD7_14.SelectedItem + "," + TBD7_14.Text);
+                sw.WriteLine(CBD7_15.SelectedItem + "," + TBD7_15.Text);
+                sw.WriteLine(CBD7_16.SelectedItem + "," + TBD7_16.Text);
+                sw.WriteLine(CBD7_17.SelectedItem + "," + TBD7_17.Text);
+                swWriteLineTBD(TBD7_21.Text, sw);
+
+                swWriteLineCBD(LD8.Text, CBD8_11, sw);
+                sw.WriteLine(CBD8_11.SelectedItem + "," + TBD8_11.Text);
+                sw.WriteLine(CBD8_12.SelectedItem + "," + TBD8_12.Text);
+                sw.WriteLine(CBD8_13.SelectedItem + "," + TBD8_13.Text);
+                sw.WriteLine(CBD8_14.SelectedItem + "," + TBD8_14.Text);
+                sw.WriteLine(CBD8_15.SelectedItem + "," + TBD8_15.Text);
+                sw.WriteLine(CBD8_16.SelectedItem + "," + TBD8_16.Text);
+                sw.WriteLine(CBD8_17.SelectedItem + "," + TBD8_17.Text);
+                swWriteLineTBD(TBD8_21.Text, sw);
+
+                //LB	N2:過不足報告(過不足理由)
+                sw.WriteLine(LB.Text);
+                //TBB1		番号：無し所属有り
+                //TBB42		品名：有り所属無し
+                sw.WriteLine(TBB1.Text + "," + TBB2.Text + "," + TBB3.Text + "," + TBB4.Text + "," + TBB5.Text + "," + TBB6.Text);
+                sw.WriteLine(TBB7.Text + "," + TBB8.Text + "," + TBB9.Text + "," + TBB10.Text + "," + TBB11.Text + "," + TBB12.Text);
+                sw.WriteLine(TBB13.Text + "," + TBB14.Text + "," + TBB15.Text + "," + TBB16.Text + "," + TBB17.Text + "," + TBB18.Text);
+                sw.WriteLine(TBB19.Text + "," + TBB20.Text + "," + TBB21.Text + "," + TBB22.Text + "," + TBB23.Text + "," + TBB24.Text);
+                sw.WriteLine(TBB25.Text + "," + TBB26.Text + "," + TBB27.Text + "," + TBB28.Text + "," + TBB29.Text + "," + TBB30.Text);
+                sw.WriteLine(TBB31.Text + "," + TBB32.Text + "," + TBB33.Text + "," + TBB34.Text + "," + TBB35.Text + "," + TBB36.Text);
+                sw.WriteLine("," + TBB41.Text);
+
+                //LSet1	環境設定:N3：予定、数量、備考の一致チェック(0:行わない 1:行う)、N4：品名の一致チェック(0:行わない 1:行う)、N5：宛先の一致チェック(0:行わない 1:行う)、N6：番号からの表示
+                sw.WriteLine(LSet1.Text);
+                sw.WriteLine(SyoSet[0] + "," + SyoSet[1] + "," + SyoSet[2] + "," + SyoSet[3]);
+
+                sw.Close();
+            }
+            catch (Exception exception1)
+            {
+                ProjectData.SetProjectError(exception1);
+                exception = exception1;
+                response = Interaction.MsgBox("忘れないの保存(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void IPEF(Object sender, System.EventArgs e)
+        {
+            TCWasu.Focus();
+        }
+
+        // Event handler: Enter event on the text box.
+        private void TBDen_Set_In(Object sender, System.EventArgs e)
+        {
+            TextBox thisTextBox = (TextBox)sender;
+
+            string CurRow = thisTextBox.Parent.Text;
+
+            if (CurRow == TPD1.Text)
+            {
+                // Position the text box.
+                TBD1_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD2.Text)
+            {
+                TBD2_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD3.Text)
+            {
+                TBD3_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD4.Text)
+            {
+                TBD4_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD5.Text)
+            {
+                TBD5_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD6.Text)
+            {
+                TBD6_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD7.Text)
+            {
+                TBD7_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPD8.Text)
+            {
+                TBD8_21.Location = new System.Drawing.Point(2, 114);
+            }
+            else if (CurRow == TPB.Text)
+            {
+                TBB41.Location = new System.Drawing.Point(2, 146);
+            }
+        }
+    }
+}
