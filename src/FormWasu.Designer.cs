@@ -1323,5 +1323,1961 @@ namespace Velmeza
 				}
 			}
 		}
+
+		internal virtual MenuItem MIWasYom
+		{
+			get
+			{
+				MenuItem result = this._MIWasYom;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIWasYom != null)
+				{
+					this._MIWasYom.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIWasYom = value;
+				if (this._MIWasYom != null)
+				{
+					this._MIWasYom.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIWasHoz
+		{
+			get
+			{
+				MenuItem result = this._MIWasHoz;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIWasHoz != null)
+				{
+					this._MIWasHoz.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIWasHoz = value;
+				if (this._MIWasHoz != null)
+				{
+					this._MIWasHoz.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIEnd
+		{
+			get
+			{
+				MenuItem result = this._MIEnd;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIEnd != null)
+				{
+					this._MIEnd.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIEnd = value;
+				if (this._MIEnd != null)
+				{
+					this._MIEnd.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIKou
+		{
+			get
+			{
+				MenuItem result = this._MIKou;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIKou != null)
+				{
+					this._MIKou.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIKou = value;
+				if (this._MIKou != null)
+				{
+					this._MIKou.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIPen
+		{
+			get
+			{
+				MenuItem result = this._MIPen;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIPen != null)
+				{
+					this._MIPen.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIPen = value;
+				if (this._MIPen != null)
+				{
+					this._MIPen.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIList
+		{
+			get
+			{
+				MenuItem result = this._MIList;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIList != null)
+				{
+					this._MIList.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIList = value;
+				if (this._MIList != null)
+				{
+					this._MIList.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MISet
+		{
+			get
+			{
+				MenuItem result = this._MISet;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MISet != null)
+				{
+					this._MISet.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MISet = value;
+				if (this._MISet != null)
+				{
+					this._MISet.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MISou
+		{
+			get
+			{
+				MenuItem result = this._MISou;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MISou != null)
+				{
+					this._MISou.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MISou = value;
+				if (this._MISou != null)
+				{
+					this._MISou.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MITyo
+		{
+			get
+			{
+				MenuItem result = this._MITyo;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MITyo != null)
+				{
+					this._MITyo.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MITyo = value;
+				if (this._MITyo != null)
+				{
+					this._MITyo.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual MenuItem MIVer
+		{
+			get
+			{
+				MenuItem result = this._MIVer;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._MIVer != null)
+				{
+					this._MIVer.Click -= new EventHandler(this.MenuItem_Click);
+				}
+				this._MIVer = value;
+				if (this._MIVer != null)
+				{
+					this._MIVer.Click += new EventHandler(this.MenuItem_Click);
+				}
+			}
+		}
+
+		internal virtual TextBox TBN27
+		{
+			get
+			{
+				TextBox result = this._TBN27;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBN27 != null)
+				{
+					this._TBN27.GotFocus -= new EventHandler(this.NTextBox_GotFocus);
+				}
+				this._TBN27 = value;
+				if (this._TBN27 != null)
+				{
+					this._TBN27.GotFocus += new EventHandler(this.NTextBox_GotFocus);
+				}
+			}
+		}
+
+		internal virtual TextBox TBN24
+		{
+			get
+			{
+				TextBox result = this._TBN24;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBN24 != null)
+				{
+					this._TBN24.GotFocus -= new EventHandler(this.NTextBox_GotFocus);
+				}
+				this._TBN24 = value;
+				if (this._TBN24 != null)
+				{
+					this._TBN24.GotFocus += new EventHandler(this.NTextBox_GotFocus);
+				}
+			}
+		}
+
+		internal virtual TextBox TBN25
+		{
+			get
+			{
+				TextBox result = this._TBN25;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBN25 != null)
+				{
+					this._TBN25.GotFocus -= new EventHandler(this.NTextBox_GotFocus);
+				}
+				this._TBN25 = value;
+				if (this._TBN25 != null)
+				{
+					this._TBN25.GotFocus += new EventHandler(this.NTextBox_GotFocus);
+				}
+			}
+		}
+
+		internal virtual Button BNAsS
+		{
+			get
+			{
+				Button result = this._BNAsS;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BNAsS != null)
+				{
+					this._BNAsS.Click -= new EventHandler(this.BNAsS_Click);
+				}
+				this._BNAsS = value;
+				if (this._BNAsS != null)
+				{
+					this._BNAsS.Click += new EventHandler(this.BNAsS_Click);
+				}
+			}
+		}
+
+		internal virtual Button BNDaS
+		{
+			get
+			{
+				Button result = this._BNDaS;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BNDaS != null)
+				{
+					this._BNDaS.Click -= new EventHandler(this.BNDaS_Click);
+				}
+				this._BNDaS = value;
+				if (this._BNDaS != null)
+				{
+					this._BNDaS.Click += new EventHandler(this.BNDaS_Click);
+				}
+			}
+		}
+
+		internal virtual Button BNChS
+		{
+			get
+			{
+				Button result = this._BNChS;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BNChS != null)
+				{
+					this._BNChS.Click -= new EventHandler(this.BNCh_Click);
+				}
+				this._BNChS = value;
+				if (this._BNChS != null)
+				{
+					this._BNChS.Click += new EventHandler(this.BNCh_Click);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD1
+		{
+			get
+			{
+				TabPage result = this._TPD1;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD1 != null)
+				{
+					this._TPD1.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD1.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD1 = value;
+				if (this._TPD1 != null)
+				{
+					this._TPD1.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD1.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD1_21
+		{
+			get
+			{
+				TextBox result = this._TBD1_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD1_21 != null)
+				{
+					this._TBD1_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD1_21 = value;
+				if (this._TBD1_21 != null)
+				{
+					this._TBD1_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD2
+		{
+			get
+			{
+				TabPage result = this._TPD2;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD2 != null)
+				{
+					this._TPD2.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD2.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD2 = value;
+				if (this._TPD2 != null)
+				{
+					this._TPD2.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD2.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD2_21
+		{
+			get
+			{
+				TextBox result = this._TBD2_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD2_21 != null)
+				{
+					this._TBD2_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD2_21 = value;
+				if (this._TBD2_21 != null)
+				{
+					this._TBD2_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD3
+		{
+			get
+			{
+				TabPage result = this._TPD3;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD3 != null)
+				{
+					this._TPD3.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD3.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD3 = value;
+				if (this._TPD3 != null)
+				{
+					this._TPD3.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD3.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual Label LD3
+		{
+			get
+			{
+				Label result = this._LD3;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LD3 != null)
+				{
+					this._LD3.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LD3 = value;
+				if (this._LD3 != null)
+				{
+					this._LD3.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD4
+		{
+			get
+			{
+				TabPage result = this._TPD4;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD4 != null)
+				{
+					this._TPD4.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD4.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD4 = value;
+				if (this._TPD4 != null)
+				{
+					this._TPD4.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD4.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD4_21
+		{
+			get
+			{
+				TextBox result = this._TBD4_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD4_21 != null)
+				{
+					this._TBD4_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD4_21 = value;
+				if (this._TBD4_21 != null)
+				{
+					this._TBD4_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual Label LD5
+		{
+			get
+			{
+				Label result = this._LD5;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LD5 != null)
+				{
+					this._LD5.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LD5 = value;
+				if (this._LD5 != null)
+				{
+					this._LD5.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD6_21
+		{
+			get
+			{
+				TextBox result = this._TBD6_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD6_21 != null)
+				{
+					this._TBD6_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD6_21 = value;
+				if (this._TBD6_21 != null)
+				{
+					this._TBD6_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual Label LD6
+		{
+			get
+			{
+				Label result = this._LD6;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LD6 != null)
+				{
+					this._LD6.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LD6 = value;
+				if (this._LD6 != null)
+				{
+					this._LD6.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD7
+		{
+			get
+			{
+				TabPage result = this._TPD7;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD7 != null)
+				{
+					this._TPD7.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD7.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD7 = value;
+				if (this._TPD7 != null)
+				{
+					this._TPD7.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD7.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD7_21
+		{
+			get
+			{
+				TextBox result = this._TBD7_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD7_21 != null)
+				{
+					this._TBD7_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD7_21 = value;
+				if (this._TBD7_21 != null)
+				{
+					this._TBD7_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual Label LD7
+		{
+			get
+			{
+				Label result = this._LD7;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LD7 != null)
+				{
+					this._LD7.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LD7 = value;
+				if (this._LD7 != null)
+				{
+					this._LD7.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual TabPage TPD8
+		{
+			get
+			{
+				TabPage result = this._TPD8;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPD8 != null)
+				{
+					this._TPD8.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPD8.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPD8 = value;
+				if (this._TPD8 != null)
+				{
+					this._TPD8.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPD8.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBD8_21
+		{
+			get
+			{
+				TextBox result = this._TBD8_21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBD8_21 != null)
+				{
+					this._TBD8_21.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBD8_21 = value;
+				if (this._TBD8_21 != null)
+				{
+					this._TBD8_21.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual Label LD8
+		{
+			get
+			{
+				Label result = this._LD8;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LD8 != null)
+				{
+					this._LD8.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LD8 = value;
+				if (this._LD8 != null)
+				{
+					this._LD8.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual TabPage TPB
+		{
+			get
+			{
+				TabPage result = this._TPB;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TPB != null)
+				{
+					this._TPB.Click -= new EventHandler(this.TBDen_Set_Out);
+					this._TPB.Click -= new EventHandler(this.IPEF);
+				}
+				this._TPB = value;
+				if (this._TPB != null)
+				{
+					this._TPB.Click += new EventHandler(this.TBDen_Set_Out);
+					this._TPB.Click += new EventHandler(this.IPEF);
+				}
+			}
+		}
+
+		internal virtual TextBox TBB41
+		{
+			get
+			{
+				TextBox result = this._TBB41;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._TBB41 != null)
+				{
+					this._TBB41.GotFocus -= new EventHandler(this.TBDen_Set_In);
+				}
+				this._TBB41 = value;
+				if (this._TBB41 != null)
+				{
+					this._TBB41.GotFocus += new EventHandler(this.TBDen_Set_In);
+				}
+			}
+		}
+
+		internal virtual Label LB
+		{
+			get
+			{
+				Label result = this._LB;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._LB != null)
+				{
+					this._LB.Click -= new EventHandler(this.TBDen_Set_Out);
+				}
+				this._LB = value;
+				if (this._LB != null)
+				{
+					this._LB.Click += new EventHandler(this.TBDen_Set_Out);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK4
+		{
+			get
+			{
+				RadioButton result = this._RBK4;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK4 != null)
+				{
+					this._RBK4.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK4 = value;
+				if (this._RBK4 != null)
+				{
+					this._RBK4.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK3
+		{
+			get
+			{
+				RadioButton result = this._RBK3;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK3 != null)
+				{
+					this._RBK3.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK3 = value;
+				if (this._RBK3 != null)
+				{
+					this._RBK3.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK2
+		{
+			get
+			{
+				RadioButton result = this._RBK2;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK2 != null)
+				{
+					this._RBK2.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK2 = value;
+				if (this._RBK2 != null)
+				{
+					this._RBK2.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK1
+		{
+			get
+			{
+				RadioButton result = this._RBK1;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK1 != null)
+				{
+					this._RBK1.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK1 = value;
+				if (this._RBK1 != null)
+				{
+					this._RBK1.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK10
+		{
+			get
+			{
+				RadioButton result = this._RBK10;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK10 != null)
+				{
+					this._RBK10.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK10 = value;
+				if (this._RBK10 != null)
+				{
+					this._RBK10.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK9
+		{
+			get
+			{
+				RadioButton result = this._RBK9;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK9 != null)
+				{
+					this._RBK9.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK9 = value;
+				if (this._RBK9 != null)
+				{
+					this._RBK9.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK8
+		{
+			get
+			{
+				RadioButton result = this._RBK8;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK8 != null)
+				{
+					this._RBK8.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK8 = value;
+				if (this._RBK8 != null)
+				{
+					this._RBK8.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK7
+		{
+			get
+			{
+				RadioButton result = this._RBK7;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK7 != null)
+				{
+					this._RBK7.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK7 = value;
+				if (this._RBK7 != null)
+				{
+					this._RBK7.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK6
+		{
+			get
+			{
+				RadioButton result = this._RBK6;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK6 != null)
+				{
+					this._RBK6.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK6 = value;
+				if (this._RBK6 != null)
+				{
+					this._RBK6.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBK5
+		{
+			get
+			{
+				RadioButton result = this._RBK5;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBK5 != null)
+				{
+					this._RBK5.GotFocus -= new EventHandler(this.RBK_GotFocus);
+				}
+				this._RBK5 = value;
+				if (this._RBK5 != null)
+				{
+					this._RBK5.GotFocus += new EventHandler(this.RBK_GotFocus);
+				}
+			}
+		}
+
+		internal virtual Button BK12
+		{
+			get
+			{
+				Button result = this._BK12;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BK12 != null)
+				{
+					this._BK12.Click -= new EventHandler(this.BK12_Click);
+				}
+				this._BK12 = value;
+				if (this._BK12 != null)
+				{
+					this._BK12.Click += new EventHandler(this.BK12_Click);
+				}
+			}
+		}
+
+		internal virtual Button BK13
+		{
+			get
+			{
+				Button result = this._BK13;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BK13 != null)
+				{
+					this._BK13.Click -= new EventHandler(this.BK13_Click);
+				}
+				this._BK13 = value;
+				if (this._BK13 != null)
+				{
+					this._BK13.Click += new EventHandler(this.BK13_Click);
+				}
+			}
+		}
+
+		internal virtual Button BK11
+		{
+			get
+			{
+				Button result = this._BK11;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._BK11 != null)
+				{
+					this._BK11.Click -= new EventHandler(this.BK11_Click);
+				}
+				this._BK11 = value;
+				if (this._BK11 != null)
+				{
+					this._BK11.Click += new EventHandler(this.BK11_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pDrawWindow
+		{
+			get
+			{
+				Panel result = this._pDrawWindow;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pDrawWindow != null)
+				{
+					this._pDrawWindow.Paint -= new PaintEventHandler(this.pDrawWindow_Paint);
+					this._pDrawWindow.MouseDown -= new MouseEventHandler(this.pDrawWindow_MouseDown);
+					this._pDrawWindow.MouseMove -= new MouseEventHandler(this.pDrawWindow_MouseMove);
+					this._pDrawWindow.MouseUp -= new MouseEventHandler(this.pDrawWindow_MouseUp);
+				}
+				this._pDrawWindow = value;
+				if (this._pDrawWindow != null)
+				{
+					this._pDrawWindow.Paint += new PaintEventHandler(this.pDrawWindow_Paint);
+					this._pDrawWindow.MouseDown += new MouseEventHandler(this.pDrawWindow_MouseDown);
+					this._pDrawWindow.MouseMove += new MouseEventHandler(this.pDrawWindow_MouseMove);
+					this._pDrawWindow.MouseUp += new MouseEventHandler(this.pDrawWindow_MouseUp);
+				}
+			}
+		}
+
+		internal virtual Panel pGreen
+		{
+			get
+			{
+				Panel result = this._pGreen;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pGreen != null)
+				{
+					this._pGreen.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pGreen = value;
+				if (this._pGreen != null)
+				{
+					this._pGreen.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pBlue
+		{
+			get
+			{
+				Panel result = this._pBlue;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pBlue != null)
+				{
+					this._pBlue.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pBlue = value;
+				if (this._pBlue != null)
+				{
+					this._pBlue.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pBrown
+		{
+			get
+			{
+				Panel result = this._pBrown;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pBrown != null)
+				{
+					this._pBrown.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pBrown = value;
+				if (this._pBrown != null)
+				{
+					this._pBrown.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pPurple
+		{
+			get
+			{
+				Panel result = this._pPurple;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pPurple != null)
+				{
+					this._pPurple.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pPurple = value;
+				if (this._pPurple != null)
+				{
+					this._pPurple.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pYellow
+		{
+			get
+			{
+				Panel result = this._pYellow;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pYellow != null)
+				{
+					this._pYellow.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pYellow = value;
+				if (this._pYellow != null)
+				{
+					this._pYellow.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pRed
+		{
+			get
+			{
+				Panel result = this._pRed;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pRed != null)
+				{
+					this._pRed.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pRed = value;
+				if (this._pRed != null)
+				{
+					this._pRed.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual Button bClear
+		{
+			get
+			{
+				Button result = this._bClear;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._bClear != null)
+				{
+					this._bClear.Click -= new EventHandler(this.bClear_Click);
+				}
+				this._bClear = value;
+				if (this._bClear != null)
+				{
+					this._bClear.Click += new EventHandler(this.bClear_Click);
+				}
+			}
+		}
+
+		internal virtual Panel pBlack
+		{
+			get
+			{
+				Panel result = this._pBlack;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._pBlack != null)
+				{
+					this._pBlack.Click -= new EventHandler(this.colorPanel_Click);
+				}
+				this._pBlack = value;
+				if (this._pBlack != null)
+				{
+					this._pBlack.Click += new EventHandler(this.colorPanel_Click);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet20
+		{
+			get
+			{
+				RadioButton result = this._RBSet20;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet20 != null)
+				{
+					this._RBSet20.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet20 = value;
+				if (this._RBSet20 != null)
+				{
+					this._RBSet20.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet19
+		{
+			get
+			{
+				RadioButton result = this._RBSet19;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet19 != null)
+				{
+					this._RBSet19.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet19 = value;
+				if (this._RBSet19 != null)
+				{
+					this._RBSet19.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet18
+		{
+			get
+			{
+				RadioButton result = this._RBSet18;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet18 != null)
+				{
+					this._RBSet18.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet18 = value;
+				if (this._RBSet18 != null)
+				{
+					this._RBSet18.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet17
+		{
+			get
+			{
+				RadioButton result = this._RBSet17;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet17 != null)
+				{
+					this._RBSet17.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet17 = value;
+				if (this._RBSet17 != null)
+				{
+					this._RBSet17.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet16
+		{
+			get
+			{
+				RadioButton result = this._RBSet16;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet16 != null)
+				{
+					this._RBSet16.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet16 = value;
+				if (this._RBSet16 != null)
+				{
+					this._RBSet16.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet15
+		{
+			get
+			{
+				RadioButton result = this._RBSet15;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet15 != null)
+				{
+					this._RBSet15.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet15 = value;
+				if (this._RBSet15 != null)
+				{
+					this._RBSet15.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet14
+		{
+			get
+			{
+				RadioButton result = this._RBSet14;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet14 != null)
+				{
+					this._RBSet14.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet14 = value;
+				if (this._RBSet14 != null)
+				{
+					this._RBSet14.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet13
+		{
+			get
+			{
+				RadioButton result = this._RBSet13;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet13 != null)
+				{
+					this._RBSet13.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet13 = value;
+				if (this._RBSet13 != null)
+				{
+					this._RBSet13.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet12
+		{
+			get
+			{
+				RadioButton result = this._RBSet12;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet12 != null)
+				{
+					this._RBSet12.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet12 = value;
+				if (this._RBSet12 != null)
+				{
+					this._RBSet12.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet11
+		{
+			get
+			{
+				RadioButton result = this._RBSet11;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet11 != null)
+				{
+					this._RBSet11.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet11 = value;
+				if (this._RBSet11 != null)
+				{
+					this._RBSet11.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet44
+		{
+			get
+			{
+				RadioButton result = this._RBSet44;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet44 != null)
+				{
+					this._RBSet44.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet44 = value;
+				if (this._RBSet44 != null)
+				{
+					this._RBSet44.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet43
+		{
+			get
+			{
+				RadioButton result = this._RBSet43;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet43 != null)
+				{
+					this._RBSet43.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet43 = value;
+				if (this._RBSet43 != null)
+				{
+					this._RBSet43.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet42
+		{
+			get
+			{
+				RadioButton result = this._RBSet42;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet42 != null)
+				{
+					this._RBSet42.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet42 = value;
+				if (this._RBSet42 != null)
+				{
+					this._RBSet42.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet41
+		{
+			get
+			{
+				RadioButton result = this._RBSet41;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet41 != null)
+				{
+					this._RBSet41.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet41 = value;
+				if (this._RBSet41 != null)
+				{
+					this._RBSet41.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet34
+		{
+			get
+			{
+				RadioButton result = this._RBSet34;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet34 != null)
+				{
+					this._RBSet34.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet34 = value;
+				if (this._RBSet34 != null)
+				{
+					this._RBSet34.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet37
+		{
+			get
+			{
+				RadioButton result = this._RBSet37;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet37 != null)
+				{
+					this._RBSet37.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet37 = value;
+				if (this._RBSet37 != null)
+				{
+					this._RBSet37.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet39
+		{
+			get
+			{
+				RadioButton result = this._RBSet39;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet39 != null)
+				{
+					this._RBSet39.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet39 = value;
+				if (this._RBSet39 != null)
+				{
+					this._RBSet39.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet38
+		{
+			get
+			{
+				RadioButton result = this._RBSet38;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet38 != null)
+				{
+					this._RBSet38.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet38 = value;
+				if (this._RBSet38 != null)
+				{
+					this._RBSet38.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet36
+		{
+			get
+			{
+				RadioButton result = this._RBSet36;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet36 != null)
+				{
+					this._RBSet36.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet36 = value;
+				if (this._RBSet36 != null)
+				{
+					this._RBSet36.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet35
+		{
+			get
+			{
+				RadioButton result = this._RBSet35;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet35 != null)
+				{
+					this._RBSet35.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet35 = value;
+				if (this._RBSet35 != null)
+				{
+					this._RBSet35.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet31
+		{
+			get
+			{
+				RadioButton result = this._RBSet31;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet31 != null)
+				{
+					this._RBSet31.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet31 = value;
+				if (this._RBSet31 != null)
+				{
+					this._RBSet31.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet33
+		{
+			get
+			{
+				RadioButton result = this._RBSet33;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet33 != null)
+				{
+					this._RBSet33.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet33 = value;
+				if (this._RBSet33 != null)
+				{
+					this._RBSet33.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet32
+		{
+			get
+			{
+				RadioButton result = this._RBSet32;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet32 != null)
+				{
+					this._RBSet32.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet32 = value;
+				if (this._RBSet32 != null)
+				{
+					this._RBSet32.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet27
+		{
+			get
+			{
+				RadioButton result = this._RBSet27;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet27 != null)
+				{
+					this._RBSet27.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet27 = value;
+				if (this._RBSet27 != null)
+				{
+					this._RBSet27.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet26
+		{
+			get
+			{
+				RadioButton result = this._RBSet26;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet26 != null)
+				{
+					this._RBSet26.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet26 = value;
+				if (this._RBSet26 != null)
+				{
+					this._RBSet26.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet25
+		{
+			get
+			{
+				RadioButton result = this._RBSet25;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet25 != null)
+				{
+					this._RBSet25.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet25 = value;
+				if (this._RBSet25 != null)
+				{
+					this._RBSet25.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet24
+		{
+			get
+			{
+				RadioButton result = this._RBSet24;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet24 != null)
+				{
+					this._RBSet24.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet24 = value;
+				if (this._RBSet24 != null)
+				{
+					this._RBSet24.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet21
+		{
+			get
+			{
+				RadioButton result = this._RBSet21;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet21 != null)
+				{
+					this._RBSet21.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet21 = value;
+				if (this._RBSet21 != null)
+				{
+					this._RBSet21.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet23
+		{
+			get
+			{
+				RadioButton result = this._RBSet23;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet23 != null)
+				{
+					this._RBSet23.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet23 = value;
+				if (this._RBSet23 != null)
+				{
+					this._RBSet23.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
+
+		internal virtual RadioButton RBSet22
+		{
+			get
+			{
+				RadioButton result = this._RBSet22;
+				return result;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				if (this._RBSet22 != null)
+				{
+					this._RBSet22.GotFocus -= new EventHandler(this.RBSet_GotFocus);
+				}
+				this._RBSet22 = value;
+				if (this._RBSet22 != null)
+				{
+					this._RBSet22.GotFocus += new EventHandler(this.RBSet_GotFocus);
+				}
+			}
+		}
 	}
 }

@@ -487,61 +487,61 @@ namespace Velmeza
             {
                 case object _ when Operators.CompareString(te, this.RBSet11.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LN.Text, false, ref this.CBK1);
+                        this.KouNyuSet(this.LN.Text, false, ref this._CBK1);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet12.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD1.Text, true, ref this.CBD1_11);
+                        this.KouNyuSet(this.LD1.Text, true, ref this._CBD1_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet13.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD2.Text, true, ref this.CBD2_11);
+                        this.KouNyuSet(this.LD2.Text, true, ref this._CBD2_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet14.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD3.Text, true, ref this.CBD3_11);
+                        this.KouNyuSet(this.LD3.Text, true, ref this._CBD3_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet15.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD4.Text, true, ref this.CBD4_11);
+                        this.KouNyuSet(this.LD4.Text, true, ref this._CBD4_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet16.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD5.Text, true, ref this.CBD5_11);
+                        this.KouNyuSet(this.LD5.Text, true, ref this._CBD5_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet17.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD6.Text, true, ref this.CBD6_11);
+                        this.KouNyuSet(this.LD6.Text, true, ref this._CBD6_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet18.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD7.Text, true, ref this.CBD7_11);
+                        this.KouNyuSet(this.LD7.Text, true, ref this._CBD7_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet19.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD8.Text, true, ref this.CBD8_11);
+                        this.KouNyuSet(this.LD8.Text, true, ref this._CBD8_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet20.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LB.Text, false, ref this.CBK1);
+                        this.KouNyuSet(this.LB.Text, false, ref this._CBK1);
                         break;
                     }
             }
