@@ -186,7 +186,7 @@ namespace Velmeza
                 sw.WriteLine(TBB19.Text + "," + TBB20.Text + "," + TBB21.Text + "," + TBB22.Text + "," + TBB23.Text + "," + TBB24.Text);
                 sw.WriteLine(TBB25.Text + "," + TBB26.Text + "," + TBB27.Text + "," + TBB28.Text + "," + TBB29.Text + "," + TBB30.Text);
                 sw.WriteLine(TBB31.Text + "," + TBB32.Text + "," + TBB33.Text + "," + TBB34.Text + "," + TBB35.Text + "," + TBB36.Text);
-                sw.WriteLine("," + TBB41.Text);
+                swWriteLineTBD(TBB41.Text, sw);
 
                 //LSet1	環境設定:N3：予定、数量、備考の一致チェック(0:行わない 1:行う)、N4：品名の一致チェック(0:行わない 1:行う)、N5：宛先の一致チェック(0:行わない 1:行う)、N6：番号からの表示
                 sw.WriteLine(LSet1.Text);
