@@ -43,7 +43,7 @@ namespace Velmeza.Tests
                 }
                 Assert.Equal("車", form.Get<MenuItem>("MID3").Text);
                 Assert.Equal("タイヤ", form.Get<ComboBox>("CBD3_17").SelectedItem);
-                Assert.Equal(1, form.Get<ComboBox>("CBD3_11").Items.Count);
+                Assert.Single(form.Get<ComboBox>("CBD3_11").Items);
                 Assert.True(form.Get<RadioButton>("RBSet43").Checked);
                 Assert.True(form.Get<RadioButton>("RBSet14").Checked);
                 Assert.Equal(10, form.Get<TextBox>("TextBoxSou").Font.Size);

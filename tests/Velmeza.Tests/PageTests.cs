@@ -92,15 +92,18 @@ namespace Velmeza.Tests
                 for (int page = 1; page <= 9; page++)
                 {
                     string d = page == 9 ? "B" : "D" + page;
-                    TextBox box = form.Get<TextBox>(page == 9 ? "TBB41" : "TBD" + page + "_21");
+                    string name = page == 9 ? "TBB41" : "TBD" + page + "_21";
+                    int up = page == 9 ? 146 : 114;
+                    int top = page == 9 ? 204 : 180;
+                    TextBox box = form.Get<TextBox>(name);
                     form.Press("MI" + d);
-                    form.FocusOn(box == form.Get<TextBox>("TBB41") ? "TBB41" : "TBD" + page + "_21");
-                    Assert.Equal(new Point(2, page == 9 ? 146 : 114), box.Location);
+                    form.FocusOn(name);
+                    Assert.Equal(new Point(2, up), box.Location);
                     Ui.Raise(form.Get<Control>("TP" + d), "OnClick", EventArgs.Empty);
-                    Assert.Equal(new Point(2, page == 9 ? 204 : 180), box.Location);
-                    form.FocusOn(box == form.Get<TextBox>("TBB41") ? "TBB41" : "TBD" + page + "_21");
+                    Assert.Equal(new Point(2, top), box.Location);
+                    form.FocusOn(name);
                     Ui.Raise(form.Get<Control>("L" + d), "OnClick", EventArgs.Empty);
-                    Assert.Equal(new Point(2, page == 9 ? 204 : 180), box.Location);
+                    Assert.Equal(new Point(2, top), box.Location);
                 }
             }
         }
