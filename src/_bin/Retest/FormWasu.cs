@@ -298,57 +298,47 @@ namespace Velmeza
                 return;
             }
 
-            f = srReadLine(lines, 0);
-            srRead(() => srReadTitle(f, LN, TPN, MIN, RBSet11, RBK1));
-                srReadLineN(srReadLine(lines, 1), new CheckBox[] { CBN11, CBN12, CBN13 }, new TextBox[] { TBN11, TBN12, TBN13 });
-                srReadLineN(srReadLine(lines, 2), new CheckBox[] { CBN14, CBN15, CBN16 }, new TextBox[] { TBN14, TBN15, TBN16 });
-                srReadLineN(srReadLine(lines, 3), new CheckBox[] { CBN17, CBN18, CBN19 }, new TextBox[] { TBN17, TBN18, TBN19 });
-                srReadLineN(srReadLine(lines, 4), new CheckBox[] { CBN20, CBN21, CBN22 }, new TextBox[] { TBN20, TBN21, TBN22 });
-                srReadLineN(srReadLine(lines, 5), new CheckBox[] { CBN23, CBN24, CBN25 }, new TextBox[] { TBN23, TBN24, TBN25 });
-                srReadLineN(srReadLine(lines, 6), new CheckBox[] { CBN26, CBN27 }, new TextBox[] { TBN26, TBN27 });
-                srReadLineN(srReadLine(lines, 7), new CheckBox[] { CBN28 }, new TextBox[] { TBN28 });
+            srRead(() => srReadTitle(srReadLine(lines, 0), LN, TPN, MIN, RBSet11, RBK1));
+            srReadLineN(srReadLine(lines, 1), new CheckBox[] { CBN11, CBN12, CBN13 }, new TextBox[] { TBN11, TBN12, TBN13 });
+            srReadLineN(srReadLine(lines, 2), new CheckBox[] { CBN14, CBN15, CBN16 }, new TextBox[] { TBN14, TBN15, TBN16 });
+            srReadLineN(srReadLine(lines, 3), new CheckBox[] { CBN17, CBN18, CBN19 }, new TextBox[] { TBN17, TBN18, TBN19 });
+            srReadLineN(srReadLine(lines, 4), new CheckBox[] { CBN20, CBN21, CBN22 }, new TextBox[] { TBN20, TBN21, TBN22 });
+            srReadLineN(srReadLine(lines, 5), new CheckBox[] { CBN23, CBN24, CBN25 }, new TextBox[] { TBN23, TBN24, TBN25 });
+            srReadLineN(srReadLine(lines, 6), new CheckBox[] { CBN26, CBN27 }, new TextBox[] { TBN26, TBN27 });
+            srReadLineN(srReadLine(lines, 7), new CheckBox[] { CBN28 }, new TextBox[] { TBN28 });
 
-                f = srReadLine(lines, 8);
-                srRead(() => srReadTitle(f, LD1, TPD1, MID1, RBSet12, RBK2));
-                srReadLinesD(lines, 8, new ComboBox[] { CBD1_11, CBD1_12, CBD1_13, CBD1_14, CBD1_15, CBD1_16, CBD1_17 },
-                    new TextBox[] { TBD1_11, TBD1_12, TBD1_13, TBD1_14, TBD1_15, TBD1_16, TBD1_17 }, TBD1_21);
-                f = srReadLine(lines, 17);
-                srRead(() => srReadTitle(f, LD2, TPD2, MID2, RBSet13, RBK3));
-                srReadLinesD(lines, 17, new ComboBox[] { CBD2_11, CBD2_12, CBD2_13, CBD2_14, CBD2_15, CBD2_16, CBD2_17 },
-                    new TextBox[] { TBD2_11, TBD2_12, TBD2_13, TBD2_14, TBD2_15, TBD2_16, TBD2_17 }, TBD2_21);
-                f = srReadLine(lines, 26);
-                srRead(() => srReadTitle(f, LD3, TPD3, MID3, RBSet14, RBK4));
-                srReadLinesD(lines, 26, new ComboBox[] { CBD3_11, CBD3_12, CBD3_13, CBD3_14, CBD3_15, CBD3_16, CBD3_17 },
-                    new TextBox[] { TBD3_11, TBD3_12, TBD3_13, TBD3_14, TBD3_15, TBD3_16, TBD3_17 }, TBD3_21);
-                f = srReadLine(lines, 35);
-                srRead(() => srReadTitle(f, LD4, TPD4, MID4, RBSet15, RBK5));
-                srReadLinesD(lines, 35, new ComboBox[] { CBD4_11, CBD4_12, CBD4_13, CBD4_14, CBD4_15, CBD4_16, CBD4_17 },
-                    new TextBox[] { TBD4_11, TBD4_12, TBD4_13, TBD4_14, TBD4_15, TBD4_16, TBD4_17 }, TBD4_21);
-                f = srReadLine(lines, 44);
-                srRead(() => srReadTitle(f, LD5, TPD5, MID5, RBSet16, RBK6));
-                srReadLinesD(lines, 44, new ComboBox[] { CBD5_11, CBD5_12, CBD5_13, CBD5_14, CBD5_15, CBD5_16, CBD5_17 },
-                    new TextBox[] { TBD5_11, TBD5_12, TBD5_13, TBD5_14, TBD5_15, TBD5_16, TBD5_17 }, TBD5_21);
-                f = srReadLine(lines, 53);
-                srRead(() => srReadTitle(f, LD6, TPD6, MID6, RBSet17, RBK7));
-                srReadLinesD(lines, 53, new ComboBox[] { CBD6_11, CBD6_12, CBD6_13, CBD6_14, CBD6_15, CBD6_16, CBD6_17 },
-                    new TextBox[] { TBD6_11, TBD6_12, TBD6_13, TBD6_14, TBD6_15, TBD6_16, TBD6_17 }, TBD6_21);
-                f = srReadLine(lines, 62);
-                srRead(() => srReadTitle(f, LD7, TPD7, MID7, RBSet18, RBK8));
-                srReadLinesD(lines, 62, new ComboBox[] { CBD7_11, CBD7_12, CBD7_13, CBD7_14, CBD7_15, CBD7_16, CBD7_17 },
-                    new TextBox[] { TBD7_11, TBD7_12, TBD7_13, TBD7_14, TBD7_15, TBD7_16, TBD7_17 }, TBD7_21);
-                f = srReadLine(lines, 71);
-                srRead(() => srReadTitle(f, LD8, TPD8, MID8, RBSet19, RBK9));
-                srReadLinesD(lines, 71, new ComboBox[] { CBD8_11, CBD8_12, CBD8_13, CBD8_14, CBD8_15, CBD8_16, CBD8_17 },
-                    new TextBox[] { TBD8_11, TBD8_12, TBD8_13, TBD8_14, TBD8_15, TBD8_16, TBD8_17 }, TBD8_21);
+            srRead(() => srReadTitle(srReadLine(lines, 8), LD1, TPD1, MID1, RBSet12, RBK2));
+            srReadLinesD(lines, 8, new ComboBox[] { CBD1_11, CBD1_12, CBD1_13, CBD1_14, CBD1_15, CBD1_16, CBD1_17 },
+                new TextBox[] { TBD1_11, TBD1_12, TBD1_13, TBD1_14, TBD1_15, TBD1_16, TBD1_17 }, TBD1_21);
+            srRead(() => srReadTitle(srReadLine(lines, 17), LD2, TPD2, MID2, RBSet13, RBK3));
+            srReadLinesD(lines, 17, new ComboBox[] { CBD2_11, CBD2_12, CBD2_13, CBD2_14, CBD2_15, CBD2_16, CBD2_17 },
+                new TextBox[] { TBD2_11, TBD2_12, TBD2_13, TBD2_14, TBD2_15, TBD2_16, TBD2_17 }, TBD2_21);
+            srRead(() => srReadTitle(srReadLine(lines, 26), LD3, TPD3, MID3, RBSet14, RBK4));
+            srReadLinesD(lines, 26, new ComboBox[] { CBD3_11, CBD3_12, CBD3_13, CBD3_14, CBD3_15, CBD3_16, CBD3_17 },
+                new TextBox[] { TBD3_11, TBD3_12, TBD3_13, TBD3_14, TBD3_15, TBD3_16, TBD3_17 }, TBD3_21);
+            srRead(() => srReadTitle(srReadLine(lines, 35), LD4, TPD4, MID4, RBSet15, RBK5));
+            srReadLinesD(lines, 35, new ComboBox[] { CBD4_11, CBD4_12, CBD4_13, CBD4_14, CBD4_15, CBD4_16, CBD4_17 },
+                new TextBox[] { TBD4_11, TBD4_12, TBD4_13, TBD4_14, TBD4_15, TBD4_16, TBD4_17 }, TBD4_21);
+            srRead(() => srReadTitle(srReadLine(lines, 44), LD5, TPD5, MID5, RBSet16, RBK6));
+            srReadLinesD(lines, 44, new ComboBox[] { CBD5_11, CBD5_12, CBD5_13, CBD5_14, CBD5_15, CBD5_16, CBD5_17 },
+                new TextBox[] { TBD5_11, TBD5_12, TBD5_13, TBD5_14, TBD5_15, TBD5_16, TBD5_17 }, TBD5_21);
+            srRead(() => srReadTitle(srReadLine(lines, 53), LD6, TPD6, MID6, RBSet17, RBK7));
+            srReadLinesD(lines, 53, new ComboBox[] { CBD6_11, CBD6_12, CBD6_13, CBD6_14, CBD6_15, CBD6_16, CBD6_17 },
+                new TextBox[] { TBD6_11, TBD6_12, TBD6_13, TBD6_14, TBD6_15, TBD6_16, TBD6_17 }, TBD6_21);
+            srRead(() => srReadTitle(srReadLine(lines, 62), LD7, TPD7, MID7, RBSet18, RBK8));
+            srReadLinesD(lines, 62, new ComboBox[] { CBD7_11, CBD7_12, CBD7_13, CBD7_14, CBD7_15, CBD7_16, CBD7_17 },
+                new TextBox[] { TBD7_11, TBD7_12, TBD7_13, TBD7_14, TBD7_15, TBD7_16, TBD7_17 }, TBD7_21);
+            srRead(() => srReadTitle(srReadLine(lines, 71), LD8, TPD8, MID8, RBSet19, RBK9));
+            srReadLinesD(lines, 71, new ComboBox[] { CBD8_11, CBD8_12, CBD8_13, CBD8_14, CBD8_15, CBD8_16, CBD8_17 },
+                new TextBox[] { TBD8_11, TBD8_12, TBD8_13, TBD8_14, TBD8_15, TBD8_16, TBD8_17 }, TBD8_21);
 
-            f = srReadLine(lines, 80);
-            srRead(() => srReadTitle(f, LB, TPB, MIB, RBSet20, RBK10));
-                srReadLineB(srReadLine(lines, 81), new TextBox[] { TBB1, TBB2, TBB3, TBB4, TBB5, TBB6 });
-                srReadLineB(srReadLine(lines, 82), new TextBox[] { TBB7, TBB8, TBB9, TBB10, TBB11, TBB12 });
-                srReadLineB(srReadLine(lines, 83), new TextBox[] { TBB13, TBB14, TBB15, TBB16, TBB17, TBB18 });
-                srReadLineB(srReadLine(lines, 84), new TextBox[] { TBB19, TBB20, TBB21, TBB22, TBB23, TBB24 });
-                srReadLineB(srReadLine(lines, 85), new TextBox[] { TBB25, TBB26, TBB27, TBB28, TBB29, TBB30 });
-                srReadLineB(srReadLine(lines, 86), new TextBox[] { TBB31, TBB32, TBB33, TBB34, TBB35, TBB36 });
+            srRead(() => srReadTitle(srReadLine(lines, 80), LB, TPB, MIB, RBSet20, RBK10));
+            srReadLineB(srReadLine(lines, 81), new TextBox[] { TBB1, TBB2, TBB3, TBB4, TBB5, TBB6 });
+            srReadLineB(srReadLine(lines, 82), new TextBox[] { TBB7, TBB8, TBB9, TBB10, TBB11, TBB12 });
+            srReadLineB(srReadLine(lines, 83), new TextBox[] { TBB13, TBB14, TBB15, TBB16, TBB17, TBB18 });
+            srReadLineB(srReadLine(lines, 84), new TextBox[] { TBB19, TBB20, TBB21, TBB22, TBB23, TBB24 });
+            srReadLineB(srReadLine(lines, 85), new TextBox[] { TBB25, TBB26, TBB27, TBB28, TBB29, TBB30 });
+            srReadLineB(srReadLine(lines, 86), new TextBox[] { TBB31, TBB32, TBB33, TBB34, TBB35, TBB36 });
             srReadLineTBD(srReadLine(lines, 87), TBB41);
 
             f = srReadLine(lines, 88);
