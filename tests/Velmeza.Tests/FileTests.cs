@@ -12,18 +12,18 @@ namespace Velmeza.Tests
         {
             using (FormWasu form = Ui.Open())
             {
-                form.Get<TextBox>("TBN12").Text = "ヨーグルト";
+                form.Get<TextBox>("TBN12").Text = "ヨーグルト,2個";
                 form.Get<CheckBox>("CBN11").Checked = true;
-                form.Get<TextBox>("TBD1_21").Text = "一行目\r\n二行目";
+                form.Get<TextBox>("TBD1_21").Text = "一行目,\"続き\"\r\n二行目";
                 form.Get<ComboBox>("CBD1_12").SelectedItem = "電風呂";
-                form.Get<TextBox>("TBB36").Text = "予備";
+                form.Get<TextBox>("TBB36").Text = "予備 \"A\"";
                 form.Press("MIKou");
                 form.FocusOn("RBK4");
-                form.Get<TextBox>("TBK11").Text = "車";
+                form.Get<TextBox>("TBK11").Text = "車,バイク";
                 Ui.Answer(() => form.Press("BK11"), "Yes");
-                form.Get<TextBox>("TBK12").Text = "タイヤ";
+                form.Get<TextBox>("TBK12").Text = "タイヤ,4本";
                 Ui.Answer(() => form.Press("BK12"), "Yes");
-                form.Get<ComboBox>("CBD3_17").SelectedItem = "タイヤ";
+                form.Get<ComboBox>("CBD3_17").SelectedItem = "タイヤ,4本";
                 form.Press("MISet");
                 form.FocusOn("RBSet14");
                 form.FocusOn("RBSet43");
@@ -32,24 +32,24 @@ namespace Velmeza.Tests
             using (FormWasu form = Ui.Open(false))
             {
                 Assert.Equal(3, form.Get<TabControl>("TCWasu").SelectedIndex);
-                Assert.Equal("ヨーグルト", form.Get<TextBox>("TBN12").Text);
+                Assert.Equal("ヨーグルト,2個", form.Get<TextBox>("TBN12").Text);
                 Assert.True(form.Get<CheckBox>("CBN11").Checked);
-                Assert.Equal(new[] { "一行目", "二行目" }, form.Get<TextBox>("TBD1_21").Lines);
+                Assert.Equal(new[] { "一行目,\"続き\"", "二行目" }, form.Get<TextBox>("TBD1_21").Lines);
                 Assert.Equal("電風呂", form.Get<ComboBox>("CBD1_12").SelectedItem);
-                Assert.Equal("予備", form.Get<TextBox>("TBB36").Text);
+                Assert.Equal("予備 \"A\"", form.Get<TextBox>("TBB36").Text);
                 foreach (string control in new[] { "LD3", "TPD3", "RBSet14", "RBK4" })
                 {
-                    Assert.Equal("車", form.Get<Control>(control).Text);
+                    Assert.Equal("車,バイク", form.Get<Control>(control).Text);
                 }
-                Assert.Equal("車", form.Get<MenuItem>("MID3").Text);
-                Assert.Equal("タイヤ", form.Get<ComboBox>("CBD3_17").SelectedItem);
+                Assert.Equal("車,バイク", form.Get<MenuItem>("MID3").Text);
+                Assert.Equal("タイヤ,4本", form.Get<ComboBox>("CBD3_17").SelectedItem);
                 Assert.Single(form.Get<ComboBox>("CBD3_11").Items);
                 Assert.True(form.Get<RadioButton>("RBSet43").Checked);
                 Assert.True(form.Get<RadioButton>("RBSet14").Checked);
                 Assert.Equal(10, form.Get<TextBox>("TextBoxSou").Font.Size);
                 form.Get<TextBox>("TBN12").Text = "";
                 Ui.Answer(() => form.Press("MIWasYom"), "Yes");
-                Assert.Equal("ヨーグルト", form.Get<TextBox>("TBN12").Text);
+                Assert.Equal("ヨーグルト,2個", form.Get<TextBox>("TBN12").Text);
             }
         }
 

@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Velmeza
@@ -53,18 +54,29 @@ namespace Velmeza
             }
         }
 
+        // A field with a comma or a double quote is written between double quotes, each of its double quotes doubled.
+        private string swCsvField(object field)
+        {
+            string s = Convert.ToString(field);
+            if (s.Contains(",") || s.Contains("\""))
+            {
+                s = "\"" + s.Replace("\"", "\"\"") + "\"";
+            }
+            return s;
+        }
         private void swWriteLineTBD(string tbd, StreamWriter sw)
         {
             tbd = tbd.Replace("\r", "_");
             tbd = tbd.Replace("\n", "");
-            sw.WriteLine("," + tbd);
+            sw.WriteLine("," + swCsvField(tbd));
         }
         private void swWriteLineCBD(string ld, ComboBox cbd, StreamWriter sw)
         {
             int i;
+            ld = swCsvField(ld);
             for (i = 0; i <= cbd.Items.Count - 1; i++)
             {
-                ld = ld + "," + cbd.Items[i];
+                ld = ld + "," + swCsvField(cbd.Items[i]);
             }
             sw.WriteLine(ld);
         }
@@ -81,115 +93,115 @@ namespace Velmeza
                 sw = new StreamWriter(FullFileName, false, Encoding.Unicode);
                 s0 = "";
                 //LN       global.asa;global2.asa'YYYY'21th_使用帳票(***.asp);***
-                sw.WriteLine(LN.Text);
+                sw.WriteLine(swCsvField(LN.Text));
 
-                sw.WriteLine(CBN11.Checked + "," + TBN11.Text + "," + CBN12.Checked + "," + TBN12.Text + "," + CBN13.Checked + "," + TBN13.Text);
-                sw.WriteLine(CBN14.Checked + "," + TBN14.Text + "," + CBN15.Checked + "," + TBN15.Text + "," + CBN16.Checked + "," + TBN16.Text);
-                sw.WriteLine(CBN17.Checked + "," + TBN17.Text + "," + CBN18.Checked + "," + TBN18.Text + "," + CBN19.Checked + "," + TBN19.Text);
-                sw.WriteLine(CBN20.Checked + "," + TBN20.Text + "," + CBN21.Checked + "," + TBN21.Text + "," + CBN22.Checked + "," + TBN22.Text);
-                sw.WriteLine(CBN23.Checked + "," + TBN23.Text + "," + CBN24.Checked + "," + TBN24.Text + "," + CBN25.Checked + "," + TBN25.Text);
-                sw.WriteLine(CBN26.Checked + "," + TBN26.Text + "," + CBN27.Checked + "," + TBN27.Text);
-                sw.WriteLine(CBN28.Checked + "," + TBN28.Text);
+                sw.WriteLine(CBN11.Checked + "," + swCsvField(TBN11.Text) + "," + CBN12.Checked + "," + swCsvField(TBN12.Text) + "," + CBN13.Checked + "," + swCsvField(TBN13.Text));
+                sw.WriteLine(CBN14.Checked + "," + swCsvField(TBN14.Text) + "," + CBN15.Checked + "," + swCsvField(TBN15.Text) + "," + CBN16.Checked + "," + swCsvField(TBN16.Text));
+                sw.WriteLine(CBN17.Checked + "," + swCsvField(TBN17.Text) + "," + CBN18.Checked + "," + swCsvField(TBN18.Text) + "," + CBN19.Checked + "," + swCsvField(TBN19.Text));
+                sw.WriteLine(CBN20.Checked + "," + swCsvField(TBN20.Text) + "," + CBN21.Checked + "," + swCsvField(TBN21.Text) + "," + CBN22.Checked + "," + swCsvField(TBN22.Text));
+                sw.WriteLine(CBN23.Checked + "," + swCsvField(TBN23.Text) + "," + CBN24.Checked + "," + swCsvField(TBN24.Text) + "," + CBN25.Checked + "," + swCsvField(TBN25.Text));
+                sw.WriteLine(CBN26.Checked + "," + swCsvField(TBN26.Text) + "," + CBN27.Checked + "," + swCsvField(TBN27.Text));
+                sw.WriteLine(CBN28.Checked + "," + swCsvField(TBN28.Text));
 
                 //LD1	N1:否認(否認理由)
                 swWriteLineCBD(LD1.Text, CBD1_11, sw);
                 //CBD1_11	Pass;Fail：Unknown Error（！仮納品なのに納品日入ってない）；FSC検品報告書設定外（！！仮納品なのに試験情報入ってない）；工場検品報告書設定外（！仮納品なのに外観情報入ってない）；出荷日+検品日と外観EXCEL数量不一致；出荷日+検品日とリールID数量不一致；出荷日+検品日とQR数量不一致；出荷日+検品日と構成数量不一致；外観EXCEL数量と合計数量不一致
                 // --> CBD1_11.SelectedItem
                 //TBD1_11	備考
-                sw.WriteLine(CBD1_11.SelectedItem + "," + TBD1_11.Text);
-                sw.WriteLine(CBD1_12.SelectedItem + "," + TBD1_12.Text);
-                sw.WriteLine(CBD1_13.SelectedItem + "," + TBD1_13.Text);
-                sw.WriteLine(CBD1_14.SelectedItem + "," + TBD1_14.Text);
-                sw.WriteLine(CBD1_15.SelectedItem + "," + TBD1_15.Text);
-                sw.WriteLine(CBD1_16.SelectedItem + "," + TBD1_16.Text);
-                sw.WriteLine(CBD1_17.SelectedItem + "," + TBD1_17.Text);
+                sw.WriteLine(swCsvField(CBD1_11.SelectedItem) + "," + swCsvField(TBD1_11.Text));
+                sw.WriteLine(swCsvField(CBD1_12.SelectedItem) + "," + swCsvField(TBD1_12.Text));
+                sw.WriteLine(swCsvField(CBD1_13.SelectedItem) + "," + swCsvField(TBD1_13.Text));
+                sw.WriteLine(swCsvField(CBD1_14.SelectedItem) + "," + swCsvField(TBD1_14.Text));
+                sw.WriteLine(swCsvField(CBD1_15.SelectedItem) + "," + swCsvField(TBD1_15.Text));
+                sw.WriteLine(swCsvField(CBD1_16.SelectedItem) + "," + swCsvField(TBD1_16.Text));
+                sw.WriteLine(swCsvField(CBD1_17.SelectedItem) + "," + swCsvField(TBD1_17.Text));
                 //TBD1_21	納品書内訳
                 swWriteLineTBD(TBD1_21.Text, sw);
 
                 swWriteLineCBD(LD2.Text, CBD2_11, sw);
-                sw.WriteLine(CBD2_11.SelectedItem + "," + TBD2_11.Text);
-                sw.WriteLine(CBD2_12.SelectedItem + "," + TBD2_12.Text);
-                sw.WriteLine(CBD2_13.SelectedItem + "," + TBD2_13.Text);
-                sw.WriteLine(CBD2_14.SelectedItem + "," + TBD2_14.Text);
-                sw.WriteLine(CBD2_15.SelectedItem + "," + TBD2_15.Text);
-                sw.WriteLine(CBD2_16.SelectedItem + "," + TBD2_16.Text);
-                sw.WriteLine(CBD2_17.SelectedItem + "," + TBD2_17.Text);
+                sw.WriteLine(swCsvField(CBD2_11.SelectedItem) + "," + swCsvField(TBD2_11.Text));
+                sw.WriteLine(swCsvField(CBD2_12.SelectedItem) + "," + swCsvField(TBD2_12.Text));
+                sw.WriteLine(swCsvField(CBD2_13.SelectedItem) + "," + swCsvField(TBD2_13.Text));
+                sw.WriteLine(swCsvField(CBD2_14.SelectedItem) + "," + swCsvField(TBD2_14.Text));
+                sw.WriteLine(swCsvField(CBD2_15.SelectedItem) + "," + swCsvField(TBD2_15.Text));
+                sw.WriteLine(swCsvField(CBD2_16.SelectedItem) + "," + swCsvField(TBD2_16.Text));
+                sw.WriteLine(swCsvField(CBD2_17.SelectedItem) + "," + swCsvField(TBD2_17.Text));
                 swWriteLineTBD(TBD2_21.Text, sw);
 
                 swWriteLineCBD(LD3.Text, CBD3_11, sw);
-                sw.WriteLine(CBD3_11.SelectedItem + "," + TBD3_11.Text);
-                sw.WriteLine(CBD3_12.SelectedItem + "," + TBD3_12.Text);
-                sw.WriteLine(CBD3_13.SelectedItem + "," + TBD3_13.Text);
-                sw.WriteLine(CBD3_14.SelectedItem + "," + TBD3_14.Text);
-                sw.WriteLine(CBD3_15.SelectedItem + "," + TBD3_15.Text);
-                sw.WriteLine(CBD3_16.SelectedItem + "," + TBD3_16.Text);
-                sw.WriteLine(CBD3_17.SelectedItem + "," + TBD3_17.Text);
+                sw.WriteLine(swCsvField(CBD3_11.SelectedItem) + "," + swCsvField(TBD3_11.Text));
+                sw.WriteLine(swCsvField(CBD3_12.SelectedItem) + "," + swCsvField(TBD3_12.Text));
+                sw.WriteLine(swCsvField(CBD3_13.SelectedItem) + "," + swCsvField(TBD3_13.Text));
+                sw.WriteLine(swCsvField(CBD3_14.SelectedItem) + "," + swCsvField(TBD3_14.Text));
+                sw.WriteLine(swCsvField(CBD3_15.SelectedItem) + "," + swCsvField(TBD3_15.Text));
+                sw.WriteLine(swCsvField(CBD3_16.SelectedItem) + "," + swCsvField(TBD3_16.Text));
+                sw.WriteLine(swCsvField(CBD3_17.SelectedItem) + "," + swCsvField(TBD3_17.Text));
                 swWriteLineTBD(TBD3_21.Text, sw);
 
                 swWriteLineCBD(LD4.Text, CBD4_11, sw);
-                sw.WriteLine(CBD4_11.SelectedItem + "," + TBD4_11.Text);
-                sw.WriteLine(CBD4_12.SelectedItem + "," + TBD4_12.Text);
-                sw.WriteLine(CBD4_13.SelectedItem + "," + TBD4_13.Text);
-                sw.WriteLine(CBD4_14.SelectedItem + "," + TBD4_14.Text);
-                sw.WriteLine(CBD4_15.SelectedItem + "," + TBD4_15.Text);
-                sw.WriteLine(CBD4_16.SelectedItem + "," + TBD4_16.Text);
-                sw.WriteLine(CBD4_17.SelectedItem + "," + TBD4_17.Text);
+                sw.WriteLine(swCsvField(CBD4_11.SelectedItem) + "," + swCsvField(TBD4_11.Text));
+                sw.WriteLine(swCsvField(CBD4_12.SelectedItem) + "," + swCsvField(TBD4_12.Text));
+                sw.WriteLine(swCsvField(CBD4_13.SelectedItem) + "," + swCsvField(TBD4_13.Text));
+                sw.WriteLine(swCsvField(CBD4_14.SelectedItem) + "," + swCsvField(TBD4_14.Text));
+                sw.WriteLine(swCsvField(CBD4_15.SelectedItem) + "," + swCsvField(TBD4_15.Text));
+                sw.WriteLine(swCsvField(CBD4_16.SelectedItem) + "," + swCsvField(TBD4_16.Text));
+                sw.WriteLine(swCsvField(CBD4_17.SelectedItem) + "," + swCsvField(TBD4_17.Text));
                 swWriteLineTBD(TBD4_21.Text, sw);
 
                 swWriteLineCBD(LD5.Text, CBD5_11, sw);
-                sw.WriteLine(CBD5_11.SelectedItem + "," + TBD5_11.Text);
-                sw.WriteLine(CBD5_12.SelectedItem + "," + TBD5_12.Text);
-                sw.WriteLine(CBD5_13.SelectedItem + "," + TBD5_13.Text);
-                sw.WriteLine(CBD5_14.SelectedItem + "," + TBD5_14.Text);
-                sw.WriteLine(CBD5_15.SelectedItem + "," + TBD5_15.Text);
-                sw.WriteLine(CBD5_16.SelectedItem + "," + TBD5_16.Text);
-                sw.WriteLine(CBD5_17.SelectedItem + "," + TBD5_17.Text);
+                sw.WriteLine(swCsvField(CBD5_11.SelectedItem) + "," + swCsvField(TBD5_11.Text));
+                sw.WriteLine(swCsvField(CBD5_12.SelectedItem) + "," + swCsvField(TBD5_12.Text));
+                sw.WriteLine(swCsvField(CBD5_13.SelectedItem) + "," + swCsvField(TBD5_13.Text));
+                sw.WriteLine(swCsvField(CBD5_14.SelectedItem) + "," + swCsvField(TBD5_14.Text));
+                sw.WriteLine(swCsvField(CBD5_15.SelectedItem) + "," + swCsvField(TBD5_15.Text));
+                sw.WriteLine(swCsvField(CBD5_16.SelectedItem) + "," + swCsvField(TBD5_16.Text));
+                sw.WriteLine(swCsvField(CBD5_17.SelectedItem) + "," + swCsvField(TBD5_17.Text));
                 swWriteLineTBD(TBD5_21.Text, sw);
 
                 swWriteLineCBD(LD6.Text, CBD6_11, sw);
-                sw.WriteLine(CBD6_11.SelectedItem + "," + TBD6_11.Text);
-                sw.WriteLine(CBD6_12.SelectedItem + "," + TBD6_12.Text);
-                sw.WriteLine(CBD6_13.SelectedItem + "," + TBD6_13.Text);
-                sw.WriteLine(CBD6_14.SelectedItem + "," + TBD6_14.Text);
-                sw.WriteLine(CBD6_15.SelectedItem + "," + TBD6_15.Text);
-                sw.WriteLine(CBD6_16.SelectedItem + "," + TBD6_16.Text);
-                sw.WriteLine(CBD6_17.SelectedItem + "," + TBD6_17.Text);
+                sw.WriteLine(swCsvField(CBD6_11.SelectedItem) + "," + swCsvField(TBD6_11.Text));
+                sw.WriteLine(swCsvField(CBD6_12.SelectedItem) + "," + swCsvField(TBD6_12.Text));
+                sw.WriteLine(swCsvField(CBD6_13.SelectedItem) + "," + swCsvField(TBD6_13.Text));
+                sw.WriteLine(swCsvField(CBD6_14.SelectedItem) + "," + swCsvField(TBD6_14.Text));
+                sw.WriteLine(swCsvField(CBD6_15.SelectedItem) + "," + swCsvField(TBD6_15.Text));
+                sw.WriteLine(swCsvField(CBD6_16.SelectedItem) + "," + swCsvField(TBD6_16.Text));
+                sw.WriteLine(swCsvField(CBD6_17.SelectedItem) + "," + swCsvField(TBD6_17.Text));
                 swWriteLineTBD(TBD6_21.Text, sw);
 
                 swWriteLineCBD(LD7.Text, CBD7_11, sw);
-                sw.WriteLine(CBD7_11.SelectedItem + "," + TBD7_11.Text);
-                sw.WriteLine(CBD7_12.SelectedItem + "," + TBD7_12.Text);
-                sw.WriteLine(CBD7_13.SelectedItem + "," + TBD7_13.Text);
-                sw.WriteLine(CBD7_14.SelectedItem + "," + TBD7_14.Text);
-                sw.WriteLine(CBD7_15.SelectedItem + "," + TBD7_15.Text);
-                sw.WriteLine(CBD7_16.SelectedItem + "," + TBD7_16.Text);
-                sw.WriteLine(CBD7_17.SelectedItem + "," + TBD7_17.Text);
+                sw.WriteLine(swCsvField(CBD7_11.SelectedItem) + "," + swCsvField(TBD7_11.Text));
+                sw.WriteLine(swCsvField(CBD7_12.SelectedItem) + "," + swCsvField(TBD7_12.Text));
+                sw.WriteLine(swCsvField(CBD7_13.SelectedItem) + "," + swCsvField(TBD7_13.Text));
+                sw.WriteLine(swCsvField(CBD7_14.SelectedItem) + "," + swCsvField(TBD7_14.Text));
+                sw.WriteLine(swCsvField(CBD7_15.SelectedItem) + "," + swCsvField(TBD7_15.Text));
+                sw.WriteLine(swCsvField(CBD7_16.SelectedItem) + "," + swCsvField(TBD7_16.Text));
+                sw.WriteLine(swCsvField(CBD7_17.SelectedItem) + "," + swCsvField(TBD7_17.Text));
                 swWriteLineTBD(TBD7_21.Text, sw);
 
                 swWriteLineCBD(LD8.Text, CBD8_11, sw);
-                sw.WriteLine(CBD8_11.SelectedItem + "," + TBD8_11.Text);
-                sw.WriteLine(CBD8_12.SelectedItem + "," + TBD8_12.Text);
-                sw.WriteLine(CBD8_13.SelectedItem + "," + TBD8_13.Text);
-                sw.WriteLine(CBD8_14.SelectedItem + "," + TBD8_14.Text);
-                sw.WriteLine(CBD8_15.SelectedItem + "," + TBD8_15.Text);
-                sw.WriteLine(CBD8_16.SelectedItem + "," + TBD8_16.Text);
-                sw.WriteLine(CBD8_17.SelectedItem + "," + TBD8_17.Text);
+                sw.WriteLine(swCsvField(CBD8_11.SelectedItem) + "," + swCsvField(TBD8_11.Text));
+                sw.WriteLine(swCsvField(CBD8_12.SelectedItem) + "," + swCsvField(TBD8_12.Text));
+                sw.WriteLine(swCsvField(CBD8_13.SelectedItem) + "," + swCsvField(TBD8_13.Text));
+                sw.WriteLine(swCsvField(CBD8_14.SelectedItem) + "," + swCsvField(TBD8_14.Text));
+                sw.WriteLine(swCsvField(CBD8_15.SelectedItem) + "," + swCsvField(TBD8_15.Text));
+                sw.WriteLine(swCsvField(CBD8_16.SelectedItem) + "," + swCsvField(TBD8_16.Text));
+                sw.WriteLine(swCsvField(CBD8_17.SelectedItem) + "," + swCsvField(TBD8_17.Text));
                 swWriteLineTBD(TBD8_21.Text, sw);
 
                 //LB	N2:過不足報告(過不足理由)
-                sw.WriteLine(LB.Text);
+                sw.WriteLine(swCsvField(LB.Text));
                 //TBB1		番号：無し所属有り
                 //TBB42		品名：有り所属無し
-                sw.WriteLine(TBB1.Text + "," + TBB2.Text + "," + TBB3.Text + "," + TBB4.Text + "," + TBB5.Text + "," + TBB6.Text);
-                sw.WriteLine(TBB7.Text + "," + TBB8.Text + "," + TBB9.Text + "," + TBB10.Text + "," + TBB11.Text + "," + TBB12.Text);
-                sw.WriteLine(TBB13.Text + "," + TBB14.Text + "," + TBB15.Text + "," + TBB16.Text + "," + TBB17.Text + "," + TBB18.Text);
-                sw.WriteLine(TBB19.Text + "," + TBB20.Text + "," + TBB21.Text + "," + TBB22.Text + "," + TBB23.Text + "," + TBB24.Text);
-                sw.WriteLine(TBB25.Text + "," + TBB26.Text + "," + TBB27.Text + "," + TBB28.Text + "," + TBB29.Text + "," + TBB30.Text);
-                sw.WriteLine(TBB31.Text + "," + TBB32.Text + "," + TBB33.Text + "," + TBB34.Text + "," + TBB35.Text + "," + TBB36.Text);
+                sw.WriteLine(swCsvField(TBB1.Text) + "," + swCsvField(TBB2.Text) + "," + swCsvField(TBB3.Text) + "," + swCsvField(TBB4.Text) + "," + swCsvField(TBB5.Text) + "," + swCsvField(TBB6.Text));
+                sw.WriteLine(swCsvField(TBB7.Text) + "," + swCsvField(TBB8.Text) + "," + swCsvField(TBB9.Text) + "," + swCsvField(TBB10.Text) + "," + swCsvField(TBB11.Text) + "," + swCsvField(TBB12.Text));
+                sw.WriteLine(swCsvField(TBB13.Text) + "," + swCsvField(TBB14.Text) + "," + swCsvField(TBB15.Text) + "," + swCsvField(TBB16.Text) + "," + swCsvField(TBB17.Text) + "," + swCsvField(TBB18.Text));
+                sw.WriteLine(swCsvField(TBB19.Text) + "," + swCsvField(TBB20.Text) + "," + swCsvField(TBB21.Text) + "," + swCsvField(TBB22.Text) + "," + swCsvField(TBB23.Text) + "," + swCsvField(TBB24.Text));
+                sw.WriteLine(swCsvField(TBB25.Text) + "," + swCsvField(TBB26.Text) + "," + swCsvField(TBB27.Text) + "," + swCsvField(TBB28.Text) + "," + swCsvField(TBB29.Text) + "," + swCsvField(TBB30.Text));
+                sw.WriteLine(swCsvField(TBB31.Text) + "," + swCsvField(TBB32.Text) + "," + swCsvField(TBB33.Text) + "," + swCsvField(TBB34.Text) + "," + swCsvField(TBB35.Text) + "," + swCsvField(TBB36.Text));
                 swWriteLineTBD(TBB41.Text, sw);
 
                 //LSet1	環境設定:N3：予定、数量、備考の一致チェック(0:行わない 1:行う)、N4：品名の一致チェック(0:行わない 1:行う)、N5：宛先の一致チェック(0:行わない 1:行う)、N6：番号からの表示
-                sw.WriteLine(LSet1.Text);
+                sw.WriteLine(swCsvField(LSet1.Text));
                 sw.WriteLine(SyoSet[0] + "," + SyoSet[1] + "," + SyoSet[2] + "," + SyoSet[3]);
 
                 sw.Close();
@@ -203,11 +215,21 @@ namespace Velmeza
             }
         }
 
+        // A field between double quotes may hold commas, and a doubled double quote in it is one; elsewhere double quotes are dropped.
         private string[] srReadLine(string[] lines, int n)
         {
+            MatchCollection m;
+            string[] f;
+            int i;
             if (n < lines.Length)
             {
-                return lines[n].Replace("\"", "").Split(',');
+                m = Regex.Matches(lines[n], "(?<=^|,)(?:\"((?:[^\"]|\"\")*)\"(?=,|$)|[^,]*)");
+                f = new string[m.Count];
+                for (i = 0; i <= m.Count - 1; i++)
+                {
+                    f[i] = m[i].Groups[1].Success ? m[i].Groups[1].Value.Replace("\"\"", "\"") : m[i].Value.Replace("\"", "");
+                }
+                return f;
             }
             return new string[0];
         }
