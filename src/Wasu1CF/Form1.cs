@@ -485,7 +485,10 @@ namespace Velmeza
 
         private void bClear_Click(object sender, EventArgs e)
         {
-            this.graphics.FillRectangle(new SolidBrush(Color.White), 0, 0, this.pDrawWindow.Size.Width, this.pDrawWindow.Size.Height);
+            using (SolidBrush brush = new SolidBrush(Color.White))
+            {
+                this.graphics.FillRectangle(brush, 0, 0, this.pDrawWindow.Size.Width, this.pDrawWindow.Size.Height);
+            }
             this.pDrawWindow.Invalidate();
         }
 
@@ -507,7 +510,10 @@ namespace Velmeza
             {
                 int num = e.X;
                 int num2 = e.Y;
-                this.graphics.DrawLine(new Pen(this.currentColorPanel.BackColor), this.oldX, this.oldY, num, num2);
+                using (Pen pen = new Pen(this.currentColorPanel.BackColor))
+                {
+                    this.graphics.DrawLine(pen, this.oldX, this.oldY, num, num2);
+                }
                 this.pDrawWindow.Invalidate(new Rectangle(Math.Min(num, this.oldX), Math.Min(num2, this.oldY), Math.Abs(this.oldX - num) + 1, Math.Abs(this.oldY - num2) + 1));
                 this.oldX = num;
                 this.oldY = num2;
