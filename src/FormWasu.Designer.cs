@@ -10,8 +10,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_17;
-				return result;
+				return this._TBD4_17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -30,8 +29,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_16;
-				return result;
+				return this._CBD4_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -50,8 +48,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_16;
-				return result;
+				return this._TBD4_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -70,8 +67,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_15;
-				return result;
+				return this._CBD4_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -90,8 +86,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_15;
-				return result;
+				return this._TBD4_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -110,8 +105,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_14;
-				return result;
+				return this._CBD4_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -130,8 +124,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_14;
-				return result;
+				return this._TBD4_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -150,8 +143,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_13;
-				return result;
+				return this._CBD4_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -170,8 +162,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_13;
-				return result;
+				return this._TBD4_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -190,8 +181,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_12;
-				return result;
+				return this._CBD4_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -210,8 +200,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_12;
-				return result;
+				return this._TBD4_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -230,8 +219,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD4_11;
-				return result;
+				return this._CBD4_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -250,8 +238,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_11;
-				return result;
+				return this._TBD4_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -270,8 +257,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD5;
-				return result;
+				return this._TPD5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -294,8 +280,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_21;
-				return result;
+				return this._TBD5_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -316,8 +301,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_17;
-				return result;
+				return this._CBD5_17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -336,8 +320,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_17;
-				return result;
+				return this._TBD5_17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -356,8 +339,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_16;
-				return result;
+				return this._CBD5_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -376,8 +358,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_16;
-				return result;
+				return this._TBD5_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -396,8 +377,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_15;
-				return result;
+				return this._CBD5_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -416,8 +396,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_15;
-				return result;
+				return this._TBD5_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -436,8 +415,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_14;
-				return result;
+				return this._CBD5_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -456,8 +434,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_14;
-				return result;
+				return this._TBD5_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -476,8 +453,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_13;
-				return result;
+				return this._CBD5_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -496,8 +472,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_13;
-				return result;
+				return this._TBD5_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -516,8 +491,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_12;
-				return result;
+				return this._CBD5_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -536,8 +510,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_12;
-				return result;
+				return this._TBD5_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -556,8 +529,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD5_11;
-				return result;
+				return this._CBD5_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -576,8 +548,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD5_11;
-				return result;
+				return this._TBD5_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -596,8 +567,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_21;
-				return result;
+				return this._TBD3_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -618,8 +588,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_17;
-				return result;
+				return this._CBD3_17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -638,8 +607,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_17;
-				return result;
+				return this._TBD3_17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -658,8 +626,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_16;
-				return result;
+				return this._CBD3_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -678,8 +645,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_16;
-				return result;
+				return this._TBD3_16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -698,8 +664,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_15;
-				return result;
+				return this._CBD3_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -718,8 +683,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_15;
-				return result;
+				return this._TBD3_15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -738,8 +702,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_14;
-				return result;
+				return this._CBD3_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -758,8 +721,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_14;
-				return result;
+				return this._TBD3_14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -778,8 +740,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_13;
-				return result;
+				return this._CBD3_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -798,8 +759,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_13;
-				return result;
+				return this._TBD3_13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -818,8 +778,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_12;
-				return result;
+				return this._CBD3_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -838,8 +797,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_12;
-				return result;
+				return this._TBD3_12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -858,8 +816,7 @@ namespace Velmeza
 		{
 			get
 			{
-				ComboBox result = this._CBD3_11;
-				return result;
+				return this._CBD3_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -878,8 +835,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD3_11;
-				return result;
+				return this._TBD3_11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -898,8 +854,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIN;
-				return result;
+				return this._MIN;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -920,8 +875,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID1;
-				return result;
+				return this._MID1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -942,8 +896,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID2;
-				return result;
+				return this._MID2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -964,8 +917,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID3;
-				return result;
+				return this._MID3;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -986,8 +938,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID4;
-				return result;
+				return this._MID4;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1008,8 +959,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID5;
-				return result;
+				return this._MID5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1030,8 +980,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID6;
-				return result;
+				return this._MID6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1052,8 +1001,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID7;
-				return result;
+				return this._MID7;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1074,8 +1022,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MID8;
-				return result;
+				return this._MID8;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1096,8 +1043,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIB;
-				return result;
+				return this._MIB;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1118,8 +1064,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD6;
-				return result;
+				return this._TPD6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1142,8 +1087,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD1;
-				return result;
+				return this._LD1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1164,8 +1108,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD2;
-				return result;
+				return this._LD2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1186,8 +1129,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD4;
-				return result;
+				return this._LD4;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1208,8 +1150,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB8;
-				return result;
+				return this._TBB8;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1228,8 +1169,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB2;
-				return result;
+				return this._TBB2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1248,8 +1188,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB5;
-				return result;
+				return this._TBB5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1268,8 +1207,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB12;
-				return result;
+				return this._TBB12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1288,8 +1226,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB6;
-				return result;
+				return this._TBB6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1308,8 +1245,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB11;
-				return result;
+				return this._TBB11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1328,8 +1264,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIWasYom;
-				return result;
+				return this._MIWasYom;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1350,8 +1285,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIWasHoz;
-				return result;
+				return this._MIWasHoz;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1372,8 +1306,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIEnd;
-				return result;
+				return this._MIEnd;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1394,8 +1327,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIKou;
-				return result;
+				return this._MIKou;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1416,8 +1348,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIPen;
-				return result;
+				return this._MIPen;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1438,8 +1369,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIList;
-				return result;
+				return this._MIList;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1460,8 +1390,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MISet;
-				return result;
+				return this._MISet;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1482,8 +1411,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MISou;
-				return result;
+				return this._MISou;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1504,8 +1432,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MITyo;
-				return result;
+				return this._MITyo;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1526,8 +1453,7 @@ namespace Velmeza
 		{
 			get
 			{
-				MenuItem result = this._MIVer;
-				return result;
+				return this._MIVer;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1548,8 +1474,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBN27;
-				return result;
+				return this._TBN27;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1570,8 +1495,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBN24;
-				return result;
+				return this._TBN24;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1592,8 +1516,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBN25;
-				return result;
+				return this._TBN25;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1614,8 +1537,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BNAsS;
-				return result;
+				return this._BNAsS;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1636,8 +1558,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BNDaS;
-				return result;
+				return this._BNDaS;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1658,8 +1579,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BNChS;
-				return result;
+				return this._BNChS;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1680,8 +1600,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD1;
-				return result;
+				return this._TPD1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1704,8 +1623,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD1_21;
-				return result;
+				return this._TBD1_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1726,8 +1644,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD2;
-				return result;
+				return this._TPD2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1750,8 +1667,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD2_21;
-				return result;
+				return this._TBD2_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1772,8 +1688,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD3;
-				return result;
+				return this._TPD3;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1796,8 +1711,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD3;
-				return result;
+				return this._LD3;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1818,8 +1732,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD4;
-				return result;
+				return this._TPD4;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1842,8 +1755,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD4_21;
-				return result;
+				return this._TBD4_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1864,8 +1776,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD5;
-				return result;
+				return this._LD5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1886,8 +1797,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD6_21;
-				return result;
+				return this._TBD6_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1908,8 +1818,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD6;
-				return result;
+				return this._LD6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1930,8 +1839,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD7;
-				return result;
+				return this._TPD7;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1954,8 +1862,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD7_21;
-				return result;
+				return this._TBD7_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1976,8 +1883,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD7;
-				return result;
+				return this._LD7;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1998,8 +1904,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPD8;
-				return result;
+				return this._TPD8;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2022,8 +1927,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBD8_21;
-				return result;
+				return this._TBD8_21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2044,8 +1948,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LD8;
-				return result;
+				return this._LD8;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2066,8 +1969,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TabPage result = this._TPB;
-				return result;
+				return this._TPB;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2090,8 +1992,7 @@ namespace Velmeza
 		{
 			get
 			{
-				TextBox result = this._TBB41;
-				return result;
+				return this._TBB41;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2112,8 +2013,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Label result = this._LB;
-				return result;
+				return this._LB;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2134,8 +2034,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK4;
-				return result;
+				return this._RBK4;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2156,8 +2055,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK3;
-				return result;
+				return this._RBK3;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2178,8 +2076,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK2;
-				return result;
+				return this._RBK2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2200,8 +2097,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK1;
-				return result;
+				return this._RBK1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2222,8 +2118,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK10;
-				return result;
+				return this._RBK10;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2244,8 +2139,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK9;
-				return result;
+				return this._RBK9;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2266,8 +2160,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK8;
-				return result;
+				return this._RBK8;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2288,8 +2181,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK7;
-				return result;
+				return this._RBK7;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2310,8 +2202,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK6;
-				return result;
+				return this._RBK6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2332,8 +2223,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBK5;
-				return result;
+				return this._RBK5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2354,8 +2244,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BK12;
-				return result;
+				return this._BK12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2376,8 +2265,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BK13;
-				return result;
+				return this._BK13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2398,8 +2286,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._BK11;
-				return result;
+				return this._BK11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2420,8 +2307,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pDrawWindow;
-				return result;
+				return this._pDrawWindow;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2448,8 +2334,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pGreen;
-				return result;
+				return this._pGreen;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2470,8 +2355,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pBlue;
-				return result;
+				return this._pBlue;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2492,8 +2376,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pBrown;
-				return result;
+				return this._pBrown;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2514,8 +2397,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pPurple;
-				return result;
+				return this._pPurple;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2536,8 +2418,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pYellow;
-				return result;
+				return this._pYellow;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2558,8 +2439,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pRed;
-				return result;
+				return this._pRed;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2580,8 +2460,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Button result = this._bClear;
-				return result;
+				return this._bClear;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2602,8 +2481,7 @@ namespace Velmeza
 		{
 			get
 			{
-				Panel result = this._pBlack;
-				return result;
+				return this._pBlack;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2624,8 +2502,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet20;
-				return result;
+				return this._RBSet20;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2646,8 +2523,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet19;
-				return result;
+				return this._RBSet19;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2668,8 +2544,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet18;
-				return result;
+				return this._RBSet18;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2690,8 +2565,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet17;
-				return result;
+				return this._RBSet17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2712,8 +2586,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet16;
-				return result;
+				return this._RBSet16;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2734,8 +2607,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet15;
-				return result;
+				return this._RBSet15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2756,8 +2628,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet14;
-				return result;
+				return this._RBSet14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2778,8 +2649,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet13;
-				return result;
+				return this._RBSet13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2800,8 +2670,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet12;
-				return result;
+				return this._RBSet12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2822,8 +2691,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet11;
-				return result;
+				return this._RBSet11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2844,8 +2712,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet44;
-				return result;
+				return this._RBSet44;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2866,8 +2733,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet43;
-				return result;
+				return this._RBSet43;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2888,8 +2754,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet42;
-				return result;
+				return this._RBSet42;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2910,8 +2775,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet41;
-				return result;
+				return this._RBSet41;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2932,8 +2796,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet34;
-				return result;
+				return this._RBSet34;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2954,8 +2817,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet37;
-				return result;
+				return this._RBSet37;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2976,8 +2838,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet39;
-				return result;
+				return this._RBSet39;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -2998,8 +2859,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet38;
-				return result;
+				return this._RBSet38;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3020,8 +2880,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet36;
-				return result;
+				return this._RBSet36;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3042,8 +2901,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet35;
-				return result;
+				return this._RBSet35;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3064,8 +2922,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet31;
-				return result;
+				return this._RBSet31;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3086,8 +2943,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet33;
-				return result;
+				return this._RBSet33;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3108,8 +2964,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet32;
-				return result;
+				return this._RBSet32;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3130,8 +2985,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet27;
-				return result;
+				return this._RBSet27;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3152,8 +3006,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet26;
-				return result;
+				return this._RBSet26;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3174,8 +3027,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet25;
-				return result;
+				return this._RBSet25;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3196,8 +3048,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet24;
-				return result;
+				return this._RBSet24;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3218,8 +3069,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet21;
-				return result;
+				return this._RBSet21;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3240,8 +3090,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet23;
-				return result;
+				return this._RBSet23;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -3262,8 +3111,7 @@ namespace Velmeza
 		{
 			get
 			{
-				RadioButton result = this._RBSet22;
-				return result;
+				return this._RBSet22;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set

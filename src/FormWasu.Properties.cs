@@ -13,8 +13,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN25;
-                return checkBox;
+                return this._CBN25;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -27,8 +26,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN23;
-                return textBox;
+                return this._TBN23;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -42,8 +40,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN23;
-                return checkBox;
+                return this._CBN23;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -56,8 +53,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN21;
-                return textBox;
+                return this._TBN21;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -71,8 +67,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN21;
-                return checkBox;
+                return this._CBN21;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -85,8 +80,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN22;
-                return textBox;
+                return this._TBN22;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -100,8 +94,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN22;
-                return checkBox;
+                return this._CBN22;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -114,8 +107,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN17;
-                return textBox;
+                return this._TBN17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -129,8 +121,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN17;
-                return checkBox;
+                return this._CBN17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -143,8 +134,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN18;
-                return textBox;
+                return this._TBN18;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -158,8 +148,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN18;
-                return checkBox;
+                return this._CBN18;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -172,8 +161,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN19;
-                return textBox;
+                return this._TBN19;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -187,8 +175,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN19;
-                return checkBox;
+                return this._CBN19;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -201,8 +188,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN20;
-                return textBox;
+                return this._TBN20;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -216,8 +202,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN20;
-                return checkBox;
+                return this._CBN20;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -230,8 +215,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN13;
-                return textBox;
+                return this._TBN13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -245,8 +229,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN13;
-                return checkBox;
+                return this._CBN13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -259,8 +242,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN14;
-                return textBox;
+                return this._TBN14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -274,8 +256,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN14;
-                return checkBox;
+                return this._CBN14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -288,8 +269,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN11;
-                return textBox;
+                return this._TBN11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -303,8 +283,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN11;
-                return checkBox;
+                return this._CBN11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -317,8 +296,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN12;
-                return textBox;
+                return this._TBN12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -332,8 +310,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN12;
-                return checkBox;
+                return this._CBN12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -346,8 +323,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN15;
-                return textBox;
+                return this._TBN15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -361,8 +337,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN15;
-                return checkBox;
+                return this._CBN15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -375,8 +350,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN28;
-                return textBox;
+                return this._TBN28;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -390,8 +364,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN28;
-                return checkBox;
+                return this._CBN28;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -404,8 +377,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN26;
-                return textBox;
+                return this._TBN26;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -419,8 +391,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN26;
-                return checkBox;
+                return this._CBN26;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -433,8 +404,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN16;
-                return textBox;
+                return this._TBN16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -448,8 +418,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN16;
-                return checkBox;
+                return this._CBN16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -462,8 +431,7 @@ namespace Velmeza
         {
             get
             {
-                MainMenu mainMenu = this._MainMenu;
-                return mainMenu;
+                return this._MainMenu;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -476,8 +444,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MIFile;
-                return menuItem;
+                return this._MIFile;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -490,8 +457,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI1;
-                return menuItem;
+                return this._MI1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -504,8 +470,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MIIdo;
-                return menuItem;
+                return this._MIIdo;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -518,8 +483,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI11;
-                return menuItem;
+                return this._MI11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -532,8 +496,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI12;
-                return menuItem;
+                return this._MI12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -546,8 +509,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI13;
-                return menuItem;
+                return this._MI13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -560,8 +522,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI14;
-                return menuItem;
+                return this._MI14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -574,8 +535,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MIHelp;
-                return menuItem;
+                return this._MIHelp;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -588,8 +548,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI41;
-                return menuItem;
+                return this._MI41;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -602,8 +561,7 @@ namespace Velmeza
         {
             get
             {
-                MenuItem menuItem = this._MI42;
-                return menuItem;
+                return this._MI42;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -616,8 +574,7 @@ namespace Velmeza
         {
             get
             {
-                TabControl tabControl = this._TCWasu;
-                return tabControl;
+                return this._TCWasu;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -630,8 +587,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPN;
-                return tabPage;
+                return this._TPN;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -644,8 +600,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBN31;
-                return textBox;
+                return this._TBN31;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -658,8 +613,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN27;
-                return checkBox;
+                return this._CBN27;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -672,8 +626,7 @@ namespace Velmeza
         {
             get
             {
-                CheckBox checkBox = this._CBN24;
-                return checkBox;
+                return this._CBN24;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -686,8 +639,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LN;
-                return label;
+                return this._LN;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -700,8 +652,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_11;
-                return textBox;
+                return this._TBD1_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -714,8 +665,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_17;
-                return comboBox;
+                return this._CBD1_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -728,8 +678,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_17;
-                return textBox;
+                return this._TBD1_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -742,8 +691,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_16;
-                return comboBox;
+                return this._CBD1_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -756,8 +704,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_16;
-                return textBox;
+                return this._TBD1_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -770,8 +717,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_15;
-                return comboBox;
+                return this._CBD1_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -784,8 +730,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_15;
-                return textBox;
+                return this._TBD1_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -798,8 +743,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_14;
-                return comboBox;
+                return this._CBD1_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -812,8 +756,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_14;
-                return textBox;
+                return this._TBD1_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -826,8 +769,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_13;
-                return comboBox;
+                return this._CBD1_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -840,8 +782,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_13;
-                return textBox;
+                return this._TBD1_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -854,8 +795,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_12;
-                return comboBox;
+                return this._CBD1_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -868,8 +808,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD1_12;
-                return textBox;
+                return this._TBD1_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -882,8 +821,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD1_11;
-                return comboBox;
+                return this._CBD1_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -896,8 +834,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_11;
-                return textBox;
+                return this._TBD2_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -910,8 +847,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_17;
-                return comboBox;
+                return this._CBD2_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -924,8 +860,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_17;
-                return textBox;
+                return this._TBD2_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -938,8 +873,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_16;
-                return comboBox;
+                return this._CBD2_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -952,8 +886,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_16;
-                return textBox;
+                return this._TBD2_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -966,8 +899,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_15;
-                return comboBox;
+                return this._CBD2_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -980,8 +912,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_15;
-                return textBox;
+                return this._TBD2_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -994,8 +925,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_14;
-                return comboBox;
+                return this._CBD2_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1008,8 +938,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_14;
-                return textBox;
+                return this._TBD2_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1022,8 +951,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_13;
-                return comboBox;
+                return this._CBD2_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1036,8 +964,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_13;
-                return textBox;
+                return this._TBD2_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1050,8 +977,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_12;
-                return comboBox;
+                return this._CBD2_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1064,8 +990,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD2_12;
-                return textBox;
+                return this._TBD2_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1078,8 +1003,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD2_11;
-                return comboBox;
+                return this._CBD2_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1092,8 +1016,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD4_17;
-                return comboBox;
+                return this._CBD4_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1106,8 +1029,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_11;
-                return textBox;
+                return this._TBD6_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1120,8 +1042,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_17;
-                return comboBox;
+                return this._CBD6_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1134,8 +1055,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_17;
-                return textBox;
+                return this._TBD6_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1148,8 +1068,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_16;
-                return comboBox;
+                return this._CBD6_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1162,8 +1081,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_16;
-                return textBox;
+                return this._TBD6_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1176,8 +1094,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_15;
-                return comboBox;
+                return this._CBD6_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1190,8 +1107,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_15;
-                return textBox;
+                return this._TBD6_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1204,8 +1120,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_14;
-                return comboBox;
+                return this._CBD6_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1218,8 +1133,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_14;
-                return textBox;
+                return this._TBD6_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1232,8 +1146,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_13;
-                return comboBox;
+                return this._CBD6_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1246,8 +1159,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_13;
-                return textBox;
+                return this._TBD6_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1260,8 +1172,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_12;
-                return comboBox;
+                return this._CBD6_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1274,8 +1185,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD6_12;
-                return textBox;
+                return this._TBD6_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1288,8 +1198,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD6_11;
-                return comboBox;
+                return this._CBD6_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1302,8 +1211,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_11;
-                return textBox;
+                return this._TBD7_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1316,8 +1224,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_17;
-                return comboBox;
+                return this._CBD7_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1330,8 +1237,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_17;
-                return textBox;
+                return this._TBD7_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1344,8 +1250,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_16;
-                return comboBox;
+                return this._CBD7_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1358,8 +1263,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_16;
-                return textBox;
+                return this._TBD7_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1372,8 +1276,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_15;
-                return comboBox;
+                return this._CBD7_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1386,8 +1289,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_15;
-                return textBox;
+                return this._TBD7_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1400,8 +1302,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_14;
-                return comboBox;
+                return this._CBD7_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1414,8 +1315,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_14;
-                return textBox;
+                return this._TBD7_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1428,8 +1328,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_13;
-                return comboBox;
+                return this._CBD7_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1442,8 +1341,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_13;
-                return textBox;
+                return this._TBD7_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1456,8 +1354,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_12;
-                return comboBox;
+                return this._CBD7_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1470,8 +1367,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD7_12;
-                return textBox;
+                return this._TBD7_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1484,8 +1380,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD7_11;
-                return comboBox;
+                return this._CBD7_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1498,8 +1393,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_11;
-                return textBox;
+                return this._TBD8_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1512,8 +1406,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_17;
-                return comboBox;
+                return this._CBD8_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1526,8 +1419,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_17;
-                return textBox;
+                return this._TBD8_17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1540,8 +1432,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_16;
-                return comboBox;
+                return this._CBD8_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1554,8 +1445,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_16;
-                return textBox;
+                return this._TBD8_16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1568,8 +1458,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_15;
-                return comboBox;
+                return this._CBD8_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1582,8 +1471,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_15;
-                return textBox;
+                return this._TBD8_15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1596,8 +1484,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_14;
-                return comboBox;
+                return this._CBD8_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1610,8 +1497,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_14;
-                return textBox;
+                return this._TBD8_14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1624,8 +1510,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_13;
-                return comboBox;
+                return this._CBD8_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1638,8 +1523,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_13;
-                return textBox;
+                return this._TBD8_13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1652,8 +1536,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_12;
-                return comboBox;
+                return this._CBD8_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1666,8 +1549,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBD8_12;
-                return textBox;
+                return this._TBD8_12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1680,8 +1562,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBD8_11;
-                return comboBox;
+                return this._CBD8_11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1694,8 +1575,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB1;
-                return textBox;
+                return this._TBB1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1708,8 +1588,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB4;
-                return textBox;
+                return this._TBB4;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1722,8 +1601,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB10;
-                return textBox;
+                return this._TBB10;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1736,8 +1614,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB7;
-                return textBox;
+                return this._TBB7;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1750,8 +1627,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB9;
-                return textBox;
+                return this._TBB9;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1764,8 +1640,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB3;
-                return textBox;
+                return this._TBB3;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1778,8 +1653,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB18;
-                return textBox;
+                return this._TBB18;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1792,8 +1666,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB24;
-                return textBox;
+                return this._TBB24;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1806,8 +1679,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB17;
-                return textBox;
+                return this._TBB17;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1820,8 +1692,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB23;
-                return textBox;
+                return this._TBB23;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1834,8 +1705,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB16;
-                return textBox;
+                return this._TBB16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1848,8 +1718,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB22;
-                return textBox;
+                return this._TBB22;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1862,8 +1731,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB15;
-                return textBox;
+                return this._TBB15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1876,8 +1744,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB21;
-                return textBox;
+                return this._TBB21;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1890,8 +1757,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB14;
-                return textBox;
+                return this._TBB14;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1904,8 +1770,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB20;
-                return textBox;
+                return this._TBB20;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1918,8 +1783,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB13;
-                return textBox;
+                return this._TBB13;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1932,8 +1796,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB19;
-                return textBox;
+                return this._TBB19;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1946,8 +1809,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB31;
-                return textBox;
+                return this._TBB31;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1960,8 +1822,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB25;
-                return textBox;
+                return this._TBB25;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1974,8 +1835,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB32;
-                return textBox;
+                return this._TBB32;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -1988,8 +1848,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB26;
-                return textBox;
+                return this._TBB26;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2002,8 +1861,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB33;
-                return textBox;
+                return this._TBB33;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2016,8 +1874,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB27;
-                return textBox;
+                return this._TBB27;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2030,8 +1887,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB34;
-                return textBox;
+                return this._TBB34;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2044,8 +1900,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB28;
-                return textBox;
+                return this._TBB28;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2058,8 +1913,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB35;
-                return textBox;
+                return this._TBB35;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2072,8 +1926,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB29;
-                return textBox;
+                return this._TBB29;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2086,8 +1939,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB36;
-                return textBox;
+                return this._TBB36;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2100,8 +1952,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBB30;
-                return textBox;
+                return this._TBB30;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2114,8 +1965,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPKou;
-                return tabPage;
+                return this._TPKou;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2128,8 +1978,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._Label1;
-                return label;
+                return this._Label1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2142,8 +1991,7 @@ namespace Velmeza
         {
             get
             {
-                Panel panel = this._PK1;
-                return panel;
+                return this._PK1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2156,8 +2004,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LK12;
-                return label;
+                return this._LK12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2170,8 +2017,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LK11;
-                return label;
+                return this._LK11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2184,8 +2030,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBK11;
-                return textBox;
+                return this._TBK11;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2198,8 +2043,7 @@ namespace Velmeza
         {
             get
             {
-                ComboBox comboBox = this._CBK1;
-                return comboBox;
+                return this._CBK1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2212,8 +2056,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TBK12;
-                return textBox;
+                return this._TBK12;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2226,8 +2069,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LK1;
-                return label;
+                return this._LK1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2240,8 +2082,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LK2;
-                return label;
+                return this._LK2;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2254,8 +2095,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPPen;
-                return tabPage;
+                return this._TPPen;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2268,8 +2108,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LPen2;
-                return label;
+                return this._LPen2;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2282,8 +2121,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LPen1;
-                return label;
+                return this._LPen1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2296,8 +2134,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPSet;
-                return tabPage;
+                return this._TPSet;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2310,8 +2147,7 @@ namespace Velmeza
         {
             get
             {
-                Panel panel = this._PSet1;
-                return panel;
+                return this._PSet1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2324,8 +2160,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet3;
-                return label;
+                return this._LSet3;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2338,8 +2173,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet1;
-                return label;
+                return this._LSet1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2352,8 +2186,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet6;
-                return label;
+                return this._LSet6;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2366,8 +2199,7 @@ namespace Velmeza
         {
             get
             {
-                Panel panel = this._PSet4;
-                return panel;
+                return this._PSet4;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2380,8 +2212,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet5;
-                return label;
+                return this._LSet5;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2394,8 +2225,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet4;
-                return label;
+                return this._LSet4;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2408,8 +2238,7 @@ namespace Velmeza
         {
             get
             {
-                Panel panel = this._PSet3;
-                return panel;
+                return this._PSet3;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2422,8 +2251,7 @@ namespace Velmeza
         {
             get
             {
-                Panel panel = this._PSet2;
-                return panel;
+                return this._PSet2;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2436,8 +2264,7 @@ namespace Velmeza
         {
             get
             {
-                Label label = this._LSet2;
-                return label;
+                return this._LSet2;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2450,8 +2277,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPSou;
-                return tabPage;
+                return this._TPSou;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2464,8 +2290,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TextBoxSou;
-                return textBox;
+                return this._TextBoxSou;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2478,8 +2303,7 @@ namespace Velmeza
         {
             get
             {
-                TabPage tabPage = this._TPTyo;
-                return tabPage;
+                return this._TPTyo;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -2492,8 +2316,7 @@ namespace Velmeza
         {
             get
             {
-                TextBox textBox = this._TextBoxTyo;
-                return textBox;
+                return this._TextBoxTyo;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
