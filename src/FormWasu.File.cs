@@ -15,13 +15,11 @@ namespace Velmeza
         private void FormWasu_Load(Object sender, System.EventArgs e)
         {
             string FolderName;
-            System.Drawing.Point Point;
             System.Drawing.Rectangle ScreenSize;
             // フォームが表示される位置を取得
             ScreenSize = Screen.PrimaryScreen.Bounds;
 
-            Point = new System.Drawing.Point((int)System.Math.Round((ScreenSize.Width-this.Width)/2.0), (int)System.Math.Round((ScreenSize.Height-this.Height)/2.0));
-            this.Location = Point;
+            this.Location = new System.Drawing.Point((int)System.Math.Round((ScreenSize.Width-this.Width)/2.0), (int)System.Math.Round((ScreenSize.Height-this.Height)/2.0));
 
             bitmap = new Bitmap(pDrawWindow.Size.Width, pDrawWindow.Size.Height);
             graphics = Graphics.FromImage(bitmap);
@@ -83,15 +81,11 @@ namespace Velmeza
 
         private void WasuHozon()
         {
-            string s0;
             StreamWriter sw;
-            Exception exception;
-            MsgBoxResult response;
 
             try
             {
                 sw = new StreamWriter(FullFileName, false, Encoding.Unicode);
-                s0 = "";
                 //LN       global.asa;global2.asa'YYYY'21th_使用帳票(***.asp);***
                 sw.WriteLine(swCsvField(LN.Text));
 
@@ -209,8 +203,7 @@ namespace Velmeza
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                exception = exception1;
-                response = Interaction.MsgBox("忘れないの保存(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                Interaction.MsgBox("忘れないの保存(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
                 ProjectData.ClearProjectError();
             }
         }
@@ -304,8 +297,6 @@ namespace Velmeza
             string[] lines;
             string[] f;
             int i;
-            Exception exception;
-            MsgBoxResult response;
 
             try
             {
@@ -314,8 +305,7 @@ namespace Velmeza
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                exception = exception1;
-                response = Interaction.MsgBox("忘れないの読込(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                Interaction.MsgBox("忘れないの読込(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
                 ProjectData.ClearProjectError();
                 return;
             }

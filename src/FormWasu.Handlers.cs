@@ -143,29 +143,22 @@ namespace Velmeza
 
         private void FontSet()
         {
-            this.TBN31.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD1_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD2_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD3_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD4_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD5_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD6_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD7_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBD8_21.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TBB41.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TextBoxSou.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
-            this.TextBoxTyo.Font = new System.Drawing.Font("MS UI Gothic", (float)this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBN31.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD1_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD2_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD3_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD4_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD5_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD6_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD7_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBD8_21.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TBB41.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TextBoxSou.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
+            this.TextBoxTyo.Font = new System.Drawing.Font("MS UI Gothic", this.SyoSet[4], System.Drawing.FontStyle.Regular);
         }
 
         private void MenuItem_Click(object sender, EventArgs e)
         {
-            MsgBoxResult msgBoxResult;
-            MsgBoxResult msgBoxResult2;
-            MsgBoxResult msgBoxResult3;
-            MsgBoxResult msgBoxResult4;
-            MsgBoxResult msgBoxResult5;
-            Point location;
-            Size size;
             string text = ((MenuItem)sender).Text;
             if (StringType.StrCmp(text, this.MIN.Text, false) == 0)
             {
@@ -234,195 +227,152 @@ namespace Velmeza
                     case 0:
                         if (44 < this.TBN31.Size.Height)
                         {
-                            location = new Point(2, 198);
-                            this.TBN31.Location = location;
-                            size = new Size(236, 44);
-                            this.TBN31.Size = size;
+                            this.TBN31.Location = new Point(2, 198);
+                            this.TBN31.Size = new Size(236, 44);
                         }
                         else
                         {
-                            location = new Point(2, 22);
-                            this.TBN31.Location = location;
-                            size = new Size(236, 220);
-                            this.TBN31.Size = size;
+                            this.TBN31.Location = new Point(2, 22);
+                            this.TBN31.Size = new Size(236, 220);
                         }
                         break;
                     case 1:
                         if (64 < this.TBD1_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD1_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD1_21.Size = size;
+                            this.TBD1_21.Location = new Point(2, 180);
+                            this.TBD1_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD1_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD1_21.Size = size;
+                            this.TBD1_21.Location = new Point(2, 46);
+                            this.TBD1_21.Size = new Size(236, 198);
                         }
                         break;
                     case 2:
                         if (64 < this.TBD2_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD2_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD2_21.Size = size;
+                            this.TBD2_21.Location = new Point(2, 180);
+                            this.TBD2_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD2_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD2_21.Size = size;
+                            this.TBD2_21.Location = new Point(2, 46);
+                            this.TBD2_21.Size = new Size(236, 198);
                         }
                         break;
                     case 3:
                         if (64 < this.TBD3_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD3_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD3_21.Size = size;
+                            this.TBD3_21.Location = new Point(2, 180);
+                            this.TBD3_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD3_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD3_21.Size = size;
+                            this.TBD3_21.Location = new Point(2, 46);
+                            this.TBD3_21.Size = new Size(236, 198);
                         }
                         break;
                     case 4:
                         if (64 < this.TBD4_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD4_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD4_21.Size = size;
+                            this.TBD4_21.Location = new Point(2, 180);
+                            this.TBD4_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD4_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD4_21.Size = size;
+                            this.TBD4_21.Location = new Point(2, 46);
+                            this.TBD4_21.Size = new Size(236, 198);
                         }
                         break;
                     case 5:
                         if (64 < this.TBD5_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD5_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD5_21.Size = size;
+                            this.TBD5_21.Location = new Point(2, 180);
+                            this.TBD5_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD5_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD5_21.Size = size;
+                            this.TBD5_21.Location = new Point(2, 46);
+                            this.TBD5_21.Size = new Size(236, 198);
                         }
                         break;
                     case 6:
                         if (64 < this.TBD6_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD6_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD6_21.Size = size;
+                            this.TBD6_21.Location = new Point(2, 180);
+                            this.TBD6_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD6_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD6_21.Size = size;
+                            this.TBD6_21.Location = new Point(2, 46);
+                            this.TBD6_21.Size = new Size(236, 198);
                         }
                         break;
                     case 7:
                         if (64 < this.TBD7_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD7_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD7_21.Size = size;
+                            this.TBD7_21.Location = new Point(2, 180);
+                            this.TBD7_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD7_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD7_21.Size = size;
+                            this.TBD7_21.Location = new Point(2, 46);
+                            this.TBD7_21.Size = new Size(236, 198);
                         }
                         break;
                     case 8:
                         if (64 < this.TBD8_21.Size.Height)
                         {
-                            location = new Point(2, 180);
-                            this.TBD8_21.Location = location;
-                            size = new Size(236, 64);
-                            this.TBD8_21.Size = size;
+                            this.TBD8_21.Location = new Point(2, 180);
+                            this.TBD8_21.Size = new Size(236, 64);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBD8_21.Location = location;
-                            size = new Size(236, 198);
-                            this.TBD8_21.Size = size;
+                            this.TBD8_21.Location = new Point(2, 46);
+                            this.TBD8_21.Size = new Size(236, 198);
                         }
                         break;
                     case 9:
                         if (40 < this.TBB41.Size.Height)
                         {
-                            location = new Point(2, 204);
-                            this.TBB41.Location = location;
-                            size = new Size(236, 40);
-                            this.TBB41.Size = size;
+                            this.TBB41.Location = new Point(2, 204);
+                            this.TBB41.Size = new Size(236, 40);
                         }
                         else
                         {
-                            location = new Point(2, 46);
-                            this.TBB41.Location = location;
-                            size = new Size(236, 198);
-                            this.TBB41.Size = size;
+                            this.TBB41.Location = new Point(2, 46);
+                            this.TBB41.Size = new Size(236, 198);
                         }
                         break;
                     default:
-                        msgBoxResult = Interaction.MsgBox("このページでリスト表示はありません", MsgBoxStyle.OkOnly, "リスト");
+                        Interaction.MsgBox("このページでリスト表示はありません", MsgBoxStyle.OkOnly, "リスト");
                         break;
                 }
             }
             else if (StringType.StrCmp(text, "忘れないの読込(Wasu1.csv)", false) == 0)
             {
-                msgBoxResult2 = Interaction.MsgBox("Wasu1.csvを読込みます", MsgBoxStyle.YesNo, "忘れない");
-                if (msgBoxResult2 == MsgBoxResult.Yes)
+                if (Interaction.MsgBox("Wasu1.csvを読込みます", MsgBoxStyle.YesNo, "忘れない") == MsgBoxResult.Yes)
                 {
                     this.WasuYomikomi();
                 }
             }
             else if (StringType.StrCmp(text, "忘れないの保存(Wasu1.csv)", false) == 0)
             {
-                msgBoxResult3 = Interaction.MsgBox("Wasu1.csvを保存します", MsgBoxStyle.YesNo, "忘れない");
-                if (msgBoxResult3 == MsgBoxResult.Yes)
+                if (Interaction.MsgBox("Wasu1.csvを保存します", MsgBoxStyle.YesNo, "忘れない") == MsgBoxResult.Yes)
                 {
                     this.WasuHozon();
                 }
             }
             else if (StringType.StrCmp(text, "終了", false) == 0)
             {
-                msgBoxResult4 = Interaction.MsgBox("忘れないを終了します", MsgBoxStyle.YesNo, "忘れない");
-                if (msgBoxResult4 == MsgBoxResult.Yes)
+                if (Interaction.MsgBox("忘れないを終了します", MsgBoxStyle.YesNo, "忘れない") == MsgBoxResult.Yes)
                 {
                     base.Close();
                 }
             }
             else if (StringType.StrCmp(text, "バージョン情報", false) == 0)
             {
-                msgBoxResult5 = Interaction.MsgBox("忘れない v1.2.3 cf1f1\r\n作成 2010年2月20日\r\n.NET Compact Framework 1.*版\r\n.NET Framework 1.*版", MsgBoxStyle.OkOnly, "バージョン情報");
+                Interaction.MsgBox("忘れない v1.2.3 cf1f1\r\n作成 2010年2月20日\r\n.NET Compact Framework 1.*版\r\n.NET Framework 1.*版", MsgBoxStyle.OkOnly, "バージョン情報");
             }
         }
 
@@ -449,8 +399,7 @@ namespace Velmeza
 
         private void BNDaS_Click(object sender, EventArgs e)
         {
-            MsgBoxResult msgBoxResult = Interaction.MsgBox("データを全部消去してよろしいですか？", MsgBoxStyle.OkCancel, this.LN.Text);
-            if (msgBoxResult == MsgBoxResult.Ok)
+            if (Interaction.MsgBox("データを全部消去してよろしいですか？", MsgBoxStyle.OkCancel, this.LN.Text) == MsgBoxResult.Ok)
             {
                 this.TBN11.Text = "";
                 this.TBN12.Text = "";
@@ -471,10 +420,8 @@ namespace Velmeza
         {
             try
             {
-                DateTime ticks = DateTime.Today.AddDays(1.0);
-                DateTime now = new DateTime(ticks.Ticks);
-                TextBox textBox = this.NTextBox;
-                textBox.Text = DateAndTime.Month(now) + "/" + DateAndTime.Day(now) + " " + this.NTextBox.Text;
+                DateTime tomorrow = DateTime.Today.AddDays(1.0);
+                this.NTextBox.Text = DateAndTime.Month(tomorrow) + "/" + DateAndTime.Day(tomorrow) + " " + this.NTextBox.Text;
             }
             catch (Exception ex)
             {
@@ -508,15 +455,13 @@ namespace Velmeza
         {
             if (this.hasCapture)
             {
-                int num = e.X;
-                int num2 = e.Y;
                 using (Pen pen = new Pen(this.currentColorPanel.BackColor))
                 {
-                    this.graphics.DrawLine(pen, this.oldX, this.oldY, num, num2);
+                    this.graphics.DrawLine(pen, this.oldX, this.oldY, e.X, e.Y);
                 }
-                this.pDrawWindow.Invalidate(new Rectangle(Math.Min(num, this.oldX), Math.Min(num2, this.oldY), Math.Abs(this.oldX - num) + 1, Math.Abs(this.oldY - num2) + 1));
-                this.oldX = num;
-                this.oldY = num2;
+                this.pDrawWindow.Invalidate(new Rectangle(Math.Min(e.X, this.oldX), Math.Min(e.Y, this.oldY), Math.Abs(this.oldX - e.X) + 1, Math.Abs(this.oldY - e.Y) + 1));
+                this.oldX = e.X;
+                this.oldY = e.Y;
             }
         }
 
@@ -527,13 +472,12 @@ namespace Velmeza
 
         private void colorPanel_Click(object sender, EventArgs e)
         {
-            Panel panel = this.currentColorPanel;
-            panel.Location = new Point(this.currentColorPanel.Location.X + 2, this.currentColorPanel.Location.Y + 2);
+            this.currentColorPanel.Location = new Point(this.currentColorPanel.Location.X + 2, this.currentColorPanel.Location.Y + 2);
             this.currentColorPanel.Size = new Size(14, 10);
-            Panel panel2 = (Panel)sender;
-            panel2.Location = new Point(panel2.Location.X - 2, panel2.Location.Y - 2);
-            panel2.Size = new Size(18, 14);
-            this.currentColorPanel = panel2;
+            Panel panel = (Panel)sender;
+            panel.Location = new Point(panel.Location.X - 2, panel.Location.Y - 2);
+            panel.Size = new Size(18, 14);
+            this.currentColorPanel = panel;
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
-using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Velmeza
@@ -146,7 +144,7 @@ namespace Velmeza
 
                         default:
                             {
-                                rtn = Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
+                                Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
                                     
                                 break;
                             }
@@ -155,10 +153,10 @@ namespace Velmeza
                     
                     
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // メッセージ表示
-                Microsoft.VisualBasic.MsgBoxResult rtn = Interaction.MsgBox("変更に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                Interaction.MsgBox("変更に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
             }
         }
         
@@ -295,7 +293,7 @@ namespace Velmeza
 
                         default:
                             {
-                                rtn = Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
+                                Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
                                     
                                 break;
                             }
@@ -304,10 +302,10 @@ namespace Velmeza
                     
                     
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // メッセージ表示
-                Microsoft.VisualBasic.MsgBoxResult rtn = Interaction.MsgBox("追加に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                Interaction.MsgBox("追加に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
             }
         }
         
@@ -444,7 +442,7 @@ namespace Velmeza
 
                         default:
                             {
-                                rtn = Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
+                                Interaction.MsgBox("最初にページを選択してください", MsgBoxStyle.Critical, "項目入力");
                                     
                                 break;
                             }
@@ -453,23 +451,22 @@ namespace Velmeza
                     
                     
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // メッセージ表示
-                Microsoft.VisualBasic.MsgBoxResult rtn = Interaction.MsgBox("削除に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
+                Interaction.MsgBox("削除に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
             }
         }
 
-        private void KouNyuSet(string te, bool fg, ref ComboBox cb)
+        private void KouNyuSet(string te, bool fg, ComboBox cb)
         {
             this.TBK11.Text = te;
             this.TBK12.Text = "";
             this.CBK1.Items.Clear();
             if (fg)
             {
-                int loopTo = cb.Items.Count - 1;
-                for (var i = 0; i <= loopTo; i++)
-                    this.CBK1.Items.Add(RuntimeHelpers.GetObjectValue(cb.Items[i]));
+                for (var i = 0; i <= cb.Items.Count - 1; i++)
+                    this.CBK1.Items.Add(cb.Items[i]);
                 if (1 <= cb.Items.Count)
                     this.CBK1.Text = Conversions.ToString(this.CBK1.Items[0]);
             }
@@ -487,61 +484,61 @@ namespace Velmeza
             {
                 case object _ when Operators.CompareString(te, this.RBSet11.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LN.Text, false, ref this._CBK1);
+                        this.KouNyuSet(this.LN.Text, false, this.CBK1);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet12.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD1.Text, true, ref this._CBD1_11);
+                        this.KouNyuSet(this.LD1.Text, true, this.CBD1_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet13.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD2.Text, true, ref this._CBD2_11);
+                        this.KouNyuSet(this.LD2.Text, true, this.CBD2_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet14.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD3.Text, true, ref this._CBD3_11);
+                        this.KouNyuSet(this.LD3.Text, true, this.CBD3_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet15.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD4.Text, true, ref this._CBD4_11);
+                        this.KouNyuSet(this.LD4.Text, true, this.CBD4_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet16.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD5.Text, true, ref this._CBD5_11);
+                        this.KouNyuSet(this.LD5.Text, true, this.CBD5_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet17.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD6.Text, true, ref this._CBD6_11);
+                        this.KouNyuSet(this.LD6.Text, true, this.CBD6_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet18.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD7.Text, true, ref this._CBD7_11);
+                        this.KouNyuSet(this.LD7.Text, true, this.CBD7_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet19.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LD8.Text, true, ref this._CBD8_11);
+                        this.KouNyuSet(this.LD8.Text, true, this.CBD8_11);
                         break;
                     }
 
                 case object _ when Operators.CompareString(te, this.RBSet20.Text, false) == 0:
                     {
-                        this.KouNyuSet(this.LB.Text, false, ref this._CBK1);
+                        this.KouNyuSet(this.LB.Text, false, this.CBK1);
                         break;
                     }
             }
