@@ -265,13 +265,13 @@ namespace Velmeza
 				if (this._TPD5 != null)
 				{
 					this._TPD5.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD5.Click -= new EventHandler(this.IPEF);
+					this._TPD5.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD5 = value;
 				if (this._TPD5 != null)
 				{
 					this._TPD5.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD5.Click += new EventHandler(this.IPEF);
+					this._TPD5.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1072,13 +1072,13 @@ namespace Velmeza
 				if (this._TPD6 != null)
 				{
 					this._TPD6.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD6.Click -= new EventHandler(this.IPEF);
+					this._TPD6.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD6 = value;
 				if (this._TPD6 != null)
 				{
 					this._TPD6.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD6.Click += new EventHandler(this.IPEF);
+					this._TPD6.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1608,13 +1608,13 @@ namespace Velmeza
 				if (this._TPD1 != null)
 				{
 					this._TPD1.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD1.Click -= new EventHandler(this.IPEF);
+					this._TPD1.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD1 = value;
 				if (this._TPD1 != null)
 				{
 					this._TPD1.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD1.Click += new EventHandler(this.IPEF);
+					this._TPD1.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1652,13 +1652,13 @@ namespace Velmeza
 				if (this._TPD2 != null)
 				{
 					this._TPD2.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD2.Click -= new EventHandler(this.IPEF);
+					this._TPD2.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD2 = value;
 				if (this._TPD2 != null)
 				{
 					this._TPD2.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD2.Click += new EventHandler(this.IPEF);
+					this._TPD2.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1696,13 +1696,13 @@ namespace Velmeza
 				if (this._TPD3 != null)
 				{
 					this._TPD3.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD3.Click -= new EventHandler(this.IPEF);
+					this._TPD3.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD3 = value;
 				if (this._TPD3 != null)
 				{
 					this._TPD3.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD3.Click += new EventHandler(this.IPEF);
+					this._TPD3.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1740,13 +1740,13 @@ namespace Velmeza
 				if (this._TPD4 != null)
 				{
 					this._TPD4.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD4.Click -= new EventHandler(this.IPEF);
+					this._TPD4.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD4 = value;
 				if (this._TPD4 != null)
 				{
 					this._TPD4.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD4.Click += new EventHandler(this.IPEF);
+					this._TPD4.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1847,13 +1847,13 @@ namespace Velmeza
 				if (this._TPD7 != null)
 				{
 					this._TPD7.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD7.Click -= new EventHandler(this.IPEF);
+					this._TPD7.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD7 = value;
 				if (this._TPD7 != null)
 				{
 					this._TPD7.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD7.Click += new EventHandler(this.IPEF);
+					this._TPD7.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1912,13 +1912,13 @@ namespace Velmeza
 				if (this._TPD8 != null)
 				{
 					this._TPD8.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPD8.Click -= new EventHandler(this.IPEF);
+					this._TPD8.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPD8 = value;
 				if (this._TPD8 != null)
 				{
 					this._TPD8.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPD8.Click += new EventHandler(this.IPEF);
+					this._TPD8.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}
@@ -1977,13 +1977,13 @@ namespace Velmeza
 				if (this._TPB != null)
 				{
 					this._TPB.Click -= new EventHandler(this.TBDen_Set_Out);
-					this._TPB.Click -= new EventHandler(this.IPEF);
+					this._TPB.Click -= new EventHandler(this.FocusTCWasu);
 				}
 				this._TPB = value;
 				if (this._TPB != null)
 				{
 					this._TPB.Click += new EventHandler(this.TBDen_Set_Out);
-					this._TPB.Click += new EventHandler(this.IPEF);
+					this._TPB.Click += new EventHandler(this.FocusTCWasu);
 				}
 			}
 		}

@@ -369,7 +369,7 @@ namespace Velmeza
             srRead(() => TCWasu.SelectedIndex = SyoSet[0]);
         }
 
-        private void IPEF(Object sender, System.EventArgs e)
+        private void FocusTCWasu(Object sender, System.EventArgs e)
         {
             TCWasu.Focus();
         }
@@ -379,42 +379,42 @@ namespace Velmeza
         {
             TextBox thisTextBox = (TextBox)sender;
 
-            string CurRow = thisTextBox.Parent.Text;
+            string CurPage = thisTextBox.Parent.Text;
 
-            if (CurRow == TPD1.Text)
+            if (CurPage == TPD1.Text)
             {
                 // Position the text box.
                 TBD1_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD2.Text)
+            else if (CurPage == TPD2.Text)
             {
                 TBD2_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD3.Text)
+            else if (CurPage == TPD3.Text)
             {
                 TBD3_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD4.Text)
+            else if (CurPage == TPD4.Text)
             {
                 TBD4_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD5.Text)
+            else if (CurPage == TPD5.Text)
             {
                 TBD5_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD6.Text)
+            else if (CurPage == TPD6.Text)
             {
                 TBD6_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD7.Text)
+            else if (CurPage == TPD7.Text)
             {
                 TBD7_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPD8.Text)
+            else if (CurPage == TPD8.Text)
             {
                 TBD8_21.Location = new System.Drawing.Point(2, 114);
             }
-            else if (CurRow == TPB.Text)
+            else if (CurPage == TPB.Text)
             {
                 TBB41.Location = new System.Drawing.Point(2, 146);
             }
