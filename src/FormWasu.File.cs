@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
 using System.IO;
@@ -200,11 +199,9 @@ namespace Velmeza
 
                 sw.Close();
             }
-            catch (Exception exception1)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(exception1);
                 Interaction.MsgBox("忘れないの保存(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -232,10 +229,8 @@ namespace Velmeza
             {
                 read();
             }
-            catch (Exception exception1)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
         }
         private void srReadTitle(string[] f, Label l, TabPage tp, MenuItem mi, RadioButton rbSet, RadioButton rbK)
@@ -302,11 +297,9 @@ namespace Velmeza
             {
                 lines = File.ReadAllLines(FullFileName, Encoding.Unicode);
             }
-            catch (Exception exception1)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(exception1);
                 Interaction.MsgBox("忘れないの読込(Wasu1.csv)に失敗しました", MsgBoxStyle.OkOnly, "忘れない");
-                ProjectData.ClearProjectError();
                 return;
             }
 

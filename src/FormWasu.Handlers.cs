@@ -423,10 +423,8 @@ namespace Velmeza
                 DateTime tomorrow = DateTime.Today.AddDays(1.0);
                 this.NTextBox.Text = DateAndTime.Month(tomorrow) + "/" + DateAndTime.Day(tomorrow) + " " + this.NTextBox.Text;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
 

@@ -46,25 +46,4 @@ namespace Microsoft.VisualBasic.CompilerServices
             return Value == null ? null : Value.ToString();
         }
     }
-
-    // Holds the error that a handler caught, as VB's Err object does, until it is cleared.
-    public sealed class ProjectData
-    {
-        [ThreadStatic]
-        private static Exception projectError;
-
-        private ProjectData()
-        {
-        }
-
-        public static void SetProjectError(Exception ex)
-        {
-            projectError = ex;
-        }
-
-        public static void ClearProjectError()
-        {
-            projectError = null;
-        }
-    }
 }
